@@ -10,7 +10,7 @@ using System.Security.Principal;
 
 namespace LAYER_DATES
 {
-    public class Util
+    public static class Util
     {
         public static bool CompareStringIgnoreAll(string s1, string s2)
         {
@@ -24,7 +24,7 @@ namespace LAYER_DATES
         /// <param name="image">The image to adjust</param>
         /// <param name="brightness">The brightness level</param>
         /// <returns>A new Bitmap that has been adjusted accordingly</returns>
-        public static Bitmap AdjustBrightness(Bitmap image, float brightness)
+        public static Bitmap AdjustBrightness(this Bitmap image, float brightness)
         {
             float bValue = brightness;
             // Scales R, G and B by brightness and leaves alpha: 1 keeps the image, 0.5 halves each
@@ -66,7 +66,7 @@ namespace LAYER_DATES
         /// </summary>
         /// <param name="backgroundColor">Color that wich a foregroung counterpart will be calculated</param>
         /// <returns>Foreground counterpart for the background</returns>
-        public static Color GetForeColorForBackground(Color backgroundColor)
+        public static Color GetForeColorForBackground(this Color backgroundColor)
         {
             int contrastThreshold = 105; //Value between 0 (no contrast) and 255 (high contrast)
 
@@ -95,7 +95,7 @@ namespace LAYER_DATES
         /// <summary>
         /// Blends two colors channel by channel by the given amount.
         /// </summary>
-        public static Color Lerp(Color colour, Color to, float amount)
+        public static Color Lerp(this Color colour, Color to, float amount)
         {
             // Interpolate between values to get a smoothly blended transition between the two colors.
             // Extract integer values from color.

@@ -110,7 +110,7 @@ namespace LAYER_PRESENTATION
             // localized resources at that point.
             this.LoadSettings();
 
-            if (settingLanguage == LAYER_DATES.Language.ENGLISH)
+            if (settingLanguage == LAYER_DATES.Language.English)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en");
             }
@@ -131,7 +131,7 @@ namespace LAYER_PRESENTATION
             settingLanguage = (LAYER_DATES.Language)configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.Languaje);
             settingFunMode = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.FunMode) == 1;
             settingOpenFilePreferences = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.NewScheduleOpenin);
-            settingTimeFormat = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.TimeFormat) == 1 ? TimeFormat.SHOW24HOURS : TimeFormat.SHOW12HOURS;
+            settingTimeFormat = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.TimeFormat) == 1 ? TimeFormat.Hours24 : TimeFormat.Hours12;
             settingEnhancedGraphics = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.EnhancedGraphics) == 1;
             settingAutoAdjustTimeblocks = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.CascadingWeather) == 1;
         }
@@ -528,7 +528,7 @@ namespace LAYER_PRESENTATION
         private void FormScheduleEditor_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.Control)
-                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.SPANISH ? Keys.G : Keys.S))
+                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.Spanish ? Keys.G : Keys.S))
                 {
                     this.SaveSchedule();
                     return;
@@ -542,14 +542,14 @@ namespace LAYER_PRESENTATION
                 }
 
             if (e.Control)
-                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.SPANISH ? Keys.A : Keys.O))
+                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.Spanish ? Keys.A : Keys.O))
                 {
                     this.btn_OpenFile_Click(null, null);
                     return;
                 }
 
             if (e.Control)
-                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.SPANISH ? Keys.B : Keys.G))
+                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.Spanish ? Keys.B : Keys.G))
                 {
                     // Moving focus to the form name label fires the search box's Leave, which
                     // restores the placeholder when the box is empty.
@@ -571,7 +571,7 @@ namespace LAYER_PRESENTATION
                 }
 
             if (e.Control)
-                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.SPANISH ? Keys.S : Keys.E))
+                if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.Spanish ? Keys.S : Keys.E))
                     this.pictureBox_Close_Click(null, null);
         }
 
@@ -2553,7 +2553,7 @@ namespace LAYER_PRESENTATION
 
                 var creationResult = PDF_CORE.ExcelScheduleWriter.createExcel(printDialog.FileName, this.ScheduleData);
 
-                if (creationResult == FileIOResults.SUCCESS)
+                if (creationResult == FileIOResults.SuccesfullIO)
                 {
                     Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
                 }
@@ -2565,7 +2565,7 @@ namespace LAYER_PRESENTATION
 
                     if (errorOccurrenceResult == DialogResult.Yes)
                     {
-                        if (PDF_CORE.ExcelScheduleWriter.createExcel(Util.GetAvailableFileName(printDialog.FileName), this.ScheduleData) == FileIOResults.SUCCESS)
+                        if (PDF_CORE.ExcelScheduleWriter.createExcel(Util.GetAvailableFileName(printDialog.FileName), this.ScheduleData) == FileIOResults.SuccesfullIO)
                         {
                             Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
                         }

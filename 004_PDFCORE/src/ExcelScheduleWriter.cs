@@ -17,13 +17,13 @@ namespace PDF_CORE {
     public static class ExcelScheduleWriter {
 
         /// <summary>
-        /// Returns FILE_SYSTEM_ERROR when saving fails and SUCCESS otherwise; the file is written
+        /// Returns FileUsedByAnotherProcessError when saving fails and SuccesfullIO otherwise; the file is written
         /// to filePath joined with fileName by a backslash.
         /// </summary>
         public static FileIOResults createExcel(string fileName, string filePath, ScheduleInstance scheduleData) {
             // Only a UI culture exactly equal to "es" gives Spanish; any other culture, including
             // a regional Spanish one such as "es-MX", gives English.
-            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.SPANISH : Language.ENGLISH;
+            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.Spanish : Language.English;
 
             using (ExcelPackage excel = new ExcelPackage()) {
 
@@ -32,7 +32,7 @@ namespace PDF_CORE {
 
                 // The combined sheet is recognised later only by this name, so a group whose name
                 // matches it would be treated as the combined sheet.
-                string mainWorksheet = (lang == Language.SPANISH ? "Todos los horarios" : "All schedules");
+                string mainWorksheet = (lang == Language.Spanish ? "Todos los horarios" : "All schedules");
                 worksheetNames.Add(mainWorksheet);
                 scheduleData.GroupList.ForEach(group =>
                 {
@@ -46,7 +46,7 @@ namespace PDF_CORE {
                 });
                 List<string[]> cellData = new List<string[]>();
                 List<string> rows = new List<string>();
-                rows.Add(lang == Language.SPANISH ? "Hora" : "Time");
+                rows.Add(lang == Language.Spanish ? "Hora" : "Time");
                 rows.Add("");
                 //days
                 rows.AddRange(DaysHelper.GetDayNames(scheduleData.Days, lang));
@@ -208,19 +208,19 @@ namespace PDF_CORE {
                     // Right header shows the file name without its extension; fileName was passed
                     // without its folder.
                     worksheet.HeaderFooter.OddHeader.RightAlignedText = "&18&\"Comic Sans MS,Regular Bold\"&K808080" + Path.GetFileNameWithoutExtension(fileName);
-                    worksheet.HeaderFooter.OddFooter.CenteredText = "&11&\"YU Gothic UI,Regular\"" + (lang == Language.SPANISH ? "Editor de horarios Scredule©" : "Scredule© schedules editor") + " - Nortafen® 2020";
+                    worksheet.HeaderFooter.OddFooter.CenteredText = "&11&\"YU Gothic UI,Regular\"" + (lang == Language.Spanish ? "Editor de horarios Scredule©" : "Scredule© schedules editor") + " - Nortafen® 2020";
                 }
                 try {
                     excel.SaveAs(new FileInfo(filePath + "\\" + fileName));
                     
                 } catch (Exception ex) {
                     Console.WriteLine(ex.Message);
-                    return FileIOResults.FILE_SYSTEM_ERROR;
+                    return FileIOResults.FileUsedByAnotherProcessError;
                 } finally {
                     excel.Dispose();
                 }
             }
-            return FileIOResults.SUCCESS;
+            return FileIOResults.SuccesfullIO;
         }
 
         /// <summary>

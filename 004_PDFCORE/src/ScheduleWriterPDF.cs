@@ -22,14 +22,14 @@ namespace PDF_CORE {
         /// exception occurs first.
         /// </summary>
         public static void CreatePdf(string fileName, string filePath, int docType, ScheduleInstance scheduleData) {
-            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.SPANISH : Language.ENGLISH;
+            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.Spanish : Language.English;
             // Specify the file name and path relative to the current directory or provide the full path.
             Stream stream = File.Open(filePath + "\\" + fileName, FileMode.Create);
-            Document document = new Document(PageSize.LETTER, 5, 5, 7, 7);
+            Document document = new Document(PageSize.Letter, 5, 5, 7, 7);
             PdfWriter writer = PdfWriter.GetInstance(document, stream);
             int columnCount = scheduleData.Days.Length;
             string[] columnsMustShow = {
-                lang == Language.SPANISH ? "Hora" : "Time",
+                lang == Language.Spanish ? "Hora" : "Time",
                 "G"
             };
             columnCount += columnsMustShow.Length; // time and group column
@@ -40,9 +40,9 @@ namespace PDF_CORE {
             //start the pdf
             document.SetPageSize(PageSize.A4.Rotate());
             document.Open();
-            document.AddAuthor(lang == Language.SPANISH ? "Editor de horarios Scredule© - Nortafen® 2021" : "Scredule© schedules editor - Nortafen® 2021");
+            document.AddAuthor(lang == Language.Spanish ? "Editor de horarios Scredule© - Nortafen® 2021" : "Scredule© schedules editor - Nortafen® 2021");
             document.AddTitle(Path.GetFileNameWithoutExtension(fileName));
-            Paragraph title = new Paragraph(new Chunk(Path.GetFileNameWithoutExtension(fileName), new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 16)));
+            Paragraph title = new Paragraph(new Chunk(Path.GetFileNameWithoutExtension(fileName), new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 16)));
             title.SpacingBefore = 10;
             title.SpacingAfter = 10;
             document.Add(title);
@@ -53,7 +53,7 @@ namespace PDF_CORE {
             // example 16 each for 5 days.
             table.SetWidths(GetColumnWidths(scheduleData.Days.Length));
             table.WidthPercentage = 100;
-            iTextSharp.text.Font headerFont = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+            iTextSharp.text.Font headerFont = new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
             //Create the others cell of the head
             for (int i = 0; i < table.NumberOfColumns; i++) {
@@ -73,7 +73,7 @@ namespace PDF_CORE {
             //capture the timeline
             int iRow = 0;
             //--TIME COLUMN
-            iTextSharp.text.Font timeFont = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 10, iTextSharp.text.Font.NORMAL, new BaseColor(System.Drawing.Color.FromArgb(53, 69, 81)));
+            iTextSharp.text.Font timeFont = new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 10, iTextSharp.text.Font.NORMAL, new BaseColor(System.Drawing.Color.FromArgb(53, 69, 81)));
             foreach (TimeBlock block in scheduleData.TimeBlockList.Items) {
                 PdfPCell rowCell = new PdfPCell(new Phrase(block.ToString(), timeFont));
                 rowCell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
@@ -105,7 +105,7 @@ namespace PDF_CORE {
                     Color forecolor = Util.GetForeColorForBackground(Color.FromArgb(subjectInfo.CustomGroupSet.color));
                     bool forecolorLight = forecolor == Color.White;
                     BaseColor fontColor = new BaseColor(forecolor == Color.Black? Color.FromArgb(20,20,20): Color.White);
-                    iTextSharp.text.Font subjectFont = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.NORMAL,fontColor);
+                    iTextSharp.text.Font subjectFont = new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12, iTextSharp.text.Font.NORMAL,fontColor);
                     PdfPCell subjectCell = new PdfPCell(new Phrase(subjectInfo.name, subjectFont));
                     subjectCell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
                     subjectCell.VerticalAlignment = PdfPCell.ALIGN_MIDDLE;
@@ -115,7 +115,7 @@ namespace PDF_CORE {
                     BaseColor backgroundColor = new BaseColor( Util.Lerp(Color.FromArgb(subjectInfo.CustomGroupSet.color), forecolorLight ? System.Drawing.Color.White : System.Drawing.Color.Black, forecolorLight ? 0.2f : 0.1f));
                     subjectCell.BackgroundColor = backgroundColor;
                     subjectCell.BorderWidth = 2;
-                    subjectCell.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                    subjectCell.BorderColor = iTextSharp.text.BaseColor.White;
 
                     cells[iColumn, iRow] = subjectCell;
 
@@ -126,7 +126,7 @@ namespace PDF_CORE {
                             //CELL SUBJECT COLOR GROUP
                             BackgroundColor = new iTextSharp.text.BaseColor(Color.FromArgb(subjectInfo.CustomGroupSet.color)),
                             BorderWidth = 2,
-                            BorderColor = iTextSharp.text.BaseColor.WHITE
+                            BorderColor = iTextSharp.text.BaseColor.White
                         };
                         cells[1, iRow] = groupCell;
                     }
@@ -145,7 +145,7 @@ namespace PDF_CORE {
                         if (!(iColumn == 0 || scheduleData.SpecialRows.Exists(e => e.RowIndex == iRow))) {
                             //cell empty
                             PdfPCell emptyCell = new PdfPCell();
-                            emptyCell.BorderColor = BaseColor.WHITE;
+                            emptyCell.BorderColor = BaseColor.White;
                             table.AddCell(emptyCell);
                         } else {
                             // In a break row only column 1 adds a cell, spanning the group column
@@ -156,9 +156,9 @@ namespace PDF_CORE {
                                 specialCell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
                                 specialCell.VerticalAlignment = PdfPCell.ALIGN_MIDDLE;
                                 specialCell.FixedHeight = 30;
-                                specialCell.BackgroundColor = iTextSharp.text.BaseColor.LIGHT_GRAY;
+                                specialCell.BackgroundColor = iTextSharp.text.BaseColor.LightGray;
                                 specialCell.BorderWidth = 2;
-                                specialCell.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                                specialCell.BorderColor = iTextSharp.text.BaseColor.White;
                                 // Days + 1 covers the group column plus all day columns, so the
                                 // row stays complete.
                                 specialCell.Colspan = scheduleData.Days.Length + 1;
@@ -172,6 +172,7 @@ namespace PDF_CORE {
             document.Add(table);
             document.Close();
             writer.Close();
+            stream.Close();
         }
 
         public static void CreatePdf(string fileName, int docType, ScheduleInstance scheduleData) {
@@ -210,8 +211,8 @@ namespace PDF_CORE {
 
             }
 
-            private static iTextSharp.text.Font headerFont = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.COURIER, 9, iTextSharp.text.Font.NORMAL, BaseColor.BLUE);
-            private static iTextSharp.text.Font footerFont = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 9, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
+            private static iTextSharp.text.Font headerFont = new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 9, iTextSharp.text.Font.NORMAL, BaseColor.Blue);
+            private static iTextSharp.text.Font footerFont = new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 9, iTextSharp.text.Font.BOLD, BaseColor.Blue);
 
             public override void OnEndPage(PdfWriter writer, Document document) {
 
