@@ -8,7 +8,6 @@ using LAYER_BUSISNESS;
 using LAYER_DATES;
 using LAYER_DATES.model;
 using System.IO;
-using LAYER_BUSISNESS.Analizators;
 using LAYER_BUSISNESS.Helpers;
 
 namespace LAYER_PRESENTATION

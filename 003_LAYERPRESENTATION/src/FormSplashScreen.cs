@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+
+namespace LAYER_PRESENTATION
+{
+    public partial class FormSplashScreen : Form
+    {
+        private static FormSplashScreen splashScreen;
+
+        public FormSplashScreen()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the splash on the calling thread and paints it at once, so it stays on screen
+        /// while the caller goes on working.
+        /// </summary>
+        public static void ShowSplashScreen()
+        {
+            splashScreen = new FormSplashScreen();
+            splashScreen.Show();
+            splashScreen.Refresh();
+        }
+
+        public static void CloseForm()
+        {
+            if (splashScreen != null)
+            {
+                splashScreen.Close();
+                splashScreen = null;
+            }
+        }
+    }
+}

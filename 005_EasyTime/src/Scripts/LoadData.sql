@@ -1,0 +1,13 @@
+INSERT INTO VerificationSet (Id, memoryDir, wEvent) VALUES (193, 0, '');
+INSERT INTO VerificationSet (Id, memoryDir, wEvent) VALUES (352, 0, '');
+INSERT INTO SchConfig (Id, "key", value) VALUES (1, 'NewScheduleOpenin', '3');
+INSERT INTO SchConfig (Id, "key", value) VALUES (2, 'Languaje', '1');
+INSERT INTO SchConfig (Id, "key", value) VALUES (3, 'FunMode', '0');
+INSERT INTO SchConfig (Id, "key", value) VALUES (4, 'TimeFormat', '1');
+INSERT INTO SchConfig (Id, "key", value) VALUES (5, 'EnhancedGraphics', '0');
+INSERT INTO SchConfig (Id, "key", value) VALUES (6, 'CascadingWeather', '1');
+INSERT INTO SchConfig (Id, "key", value) VALUES (7, 'GroupSingleExpand', '0');
+INSERT INTO SchConfig (Id, "key", value) VALUES (8, 'WhenStartingScredule', '0');
+INSERT INTO SchConfig (Id, "key", value) VALUES (9, 'DayAvailable', '0,1,2,3,4');
+INSERT INTO SchConfig (Id, "key", value) VALUES (10, 'TimeDefault', '07:00');
+INSERT INTO SchConfig (Id, "key", value) VALUES (11, 'PeriodInterval', '01:00');
