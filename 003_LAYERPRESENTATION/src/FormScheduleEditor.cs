@@ -244,11 +244,13 @@ namespace LAYER_PRESENTATION
                 label_scheduleTitle.Text = Path.GetFileNameWithoutExtension(ScheduleData.FileName);
                 label_scheduleTitleBar.Text = Path.GetFileNameWithoutExtension(ScheduleData.FileName);
 
-                // The subject list and grid are emptied first, since Load can run again on this
-                // same window.
+                // The subject list, grid and day headers are emptied first, since Load can run
+                // again on this same window.
                 list_subjectBlocks.Controls.Clear();
                 table_Schedule.RowCount = 1;
                 table_Schedule.Controls.Clear();
+                foreach (Control dayLabel in table_ScheduleHeader.Controls.Cast<Control>().Where(c => table_ScheduleHeader.GetColumn(c) >= COLUMN_DAYS_START).ToList())
+                    table_ScheduleHeader.Controls.Remove(dayLabel);
 
                 foreach (TimeBlock timeblock in ScheduleData.TimeBlockList.Items)
                     AddTimeBlockLabel(timeblock);
@@ -390,8 +392,8 @@ namespace LAYER_PRESENTATION
 
         protected override void WndProc(ref Message m)
         {
-            // Represents non-client area size calculation
-            if (m.Msg == 0x83)
+            // Represents non-client area size calculation; Mono lays out its own non-client area
+            if (m.Msg == 0x83 && Type.GetType("Mono.Runtime") == null)
             {
                 // Client area takes the whole window
                 if (m.WParam.ToInt32() == 1)
@@ -866,7 +868,7 @@ namespace LAYER_PRESENTATION
                 {
                     // Lookups of the floating label use Controls.Find by name and take the first
                     // match. Clearing the name keeps this placed label out of those lookups.
-                    label.Name = null;
+                    label.Name = "";
                     label.Click += subjectBlock_OnClick;
                     // In enhanced graphics the floating label was hidden while the snapshot drew
                     // it.
@@ -2977,6 +2979,7 @@ namespace LAYER_PRESENTATION
             resources.ApplyResources(this.table_Schedule, "table_Schedule");
             this.table_Schedule.BackColor = Color.Transparent;
             this.table_Schedule.Name = "table_Schedule";
+            this.table_Schedule.RowStyles.Add(new RowStyle(SizeType.Absolute, 40F));
             this.toolTip.SetToolTip(this.table_Schedule, resources.GetString("table_Schedule.ToolTip"));
             this.table_Schedule.CellPaint += new TableLayoutCellPaintEventHandler(this.table_Schedule_CellPaint);
             this.table_Schedule.Scroll += new ScrollEventHandler(this.table_Schedule_Scroll);

@@ -78,6 +78,7 @@ namespace LAYER_PRESENTATION
             // dtg_recent_files
             // 
             resources.ApplyResources(this.dtg_recent_files, "dtg_recent_files");
+            this.dtg_recent_files.AllowUserToAddRows = false;
             this.dtg_recent_files.BackgroundColor = System.Drawing.Color.DimGray;
             this.dtg_recent_files.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dtg_recent_files.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
