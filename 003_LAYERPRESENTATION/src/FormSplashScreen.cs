@@ -12,14 +12,14 @@ namespace LAYER_PRESENTATION
         }
 
         /// <summary>
-        /// Shows the splash on the calling thread and paints it at once, so it stays on screen
+        /// Shows the splash on the calling thread and lets it paint at once, so it stays on screen
         /// while the caller goes on working.
         /// </summary>
         public static void ShowSplashScreen()
         {
             splashScreen = new FormSplashScreen();
             splashScreen.Show();
-            splashScreen.Refresh();
+            Application.DoEvents();
         }
 
         public static void CloseForm()
