@@ -1,5 +1,4 @@
 using System;
-using System.Resources;
 using System.Windows.Forms;
 using LAYER_PRESENTATION;
 using Xunit;
@@ -8,11 +7,6 @@ namespace EasyTime.Tests
 {
     public class DialogTests
     {
-        private static string Text(string name)
-        {
-            return new ResourceManager("LAYER_PRESENTATION.Properties.Resources", typeof(DialogEditTimeBlock).Assembly).GetString(name);
-        }
-
         [Fact]
         public void TimeBlockEndMustBeAfterStart()
         {
@@ -24,7 +18,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(dialog, "btn_Accept"));
 
-                Assert.Equal(new[] { Text("str_end_time_greater_msg") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_end_time_greater_msg") }, texts);
                 Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
                 Assert.True(dialog.Visible);
 

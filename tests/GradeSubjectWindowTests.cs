@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using LAYER_BUSISNESS;
 using LAYER_PRESENTATION;
@@ -11,11 +10,6 @@ namespace EasyTime.Tests
 {
     public class GradeSubjectWindowTests
     {
-        private static string Text(string name)
-        {
-            return new ResourceManager("LAYER_PRESENTATION.Properties.Resources", typeof(add_grade).Assembly).GetString(name);
-        }
-
         // The colour arrives the way Select_color's result does, without opening that window.
         private static void ChooseColor(add_grade form, Color color)
         {
@@ -41,7 +35,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Add"));
 
-                Assert.Equal(new[] { Text("str_grade_succesfully_added") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_grade_succesfully_added") }, texts);
                 var group = new GroupMethod().GetList().Single();
                 Assert.Equal(("First A", Color.FromArgb(15, 189, 140).ToArgb(), "morning"), (group.name, group.color, group.detail));
                 Assert.Equal(1, Ui.Find<DataGridView>(form, "dgv_groups").Rows.Count);
@@ -63,7 +57,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Add"));
 
-                Assert.Equal(new[] { Text("str_invalid_grade_name_msg") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_invalid_grade_name_msg") }, texts);
                 Assert.Single(new GroupMethod().GetList());
                 form.Close();
             }
@@ -83,7 +77,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
 
-                Assert.Equal(new[] { Text("str_grade_succesfully_edited") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_grade_succesfully_edited") }, texts);
                 var group = new GroupMethod().GetList().Single();
                 Assert.Equal(("First B", Color.Red.ToArgb()), (group.name, group.color));
                 form.Close();
@@ -106,7 +100,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.Yes, () => Ui.Click(form, "btn_Delete"));
 
-                Assert.Equal(new[] { Text("str_delete_grade_warning_msg") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_delete_grade_warning_msg") }, texts);
                 Assert.Equal(new[] { "First B" }, new GroupMethod().GetList().Select(g => g.name));
                 Assert.Equal(new[] { "Art" }, new PeriodMethod().GetList().Select(p => p.name));
                 form.Close();
@@ -127,10 +121,10 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Add"));
 
-                Assert.Equal(new[] { Text("str_period_succesfully_added") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_period_succesfully_added") }, texts);
                 var period = new PeriodMethod().GetList().Single();
                 Assert.Equal(("Math", false, "First A"), (period.name, period.state, period.CustomGroupSet.name));
-                Assert.Equal(Text("str_disabled"), Ui.Find<DataGridView>(form, "dgv_subjects").Rows[0].Cells[2].Value);
+                Assert.Equal(Ui.Text("str_disabled"), Ui.Find<DataGridView>(form, "dgv_subjects").Rows[0].Cells[2].Value);
                 form.Close();
             }
         }
@@ -151,7 +145,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
 
-                Assert.Equal(new[] { Text("str_period_succesfully_edited") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_period_succesfully_edited") }, texts);
                 var period = new PeriodMethod().GetList().Single();
                 Assert.Equal(("Algebra", "First B"), (period.name, period.CustomGroupSet.name));
                 form.Close();
@@ -175,7 +169,7 @@ namespace EasyTime.Tests
 
                 var texts = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
 
-                Assert.Equal(new[] { Text("str_invalid_period_name_msg") }, texts);
+                Assert.Equal(new[] { Ui.Text("str_invalid_period_name_msg") }, texts);
                 Assert.Single(new PeriodMethod().GetPeriodsByGroup(groups[0].Id));
                 form.Close();
             }

@@ -1,5 +1,4 @@
 using System;
-using System.Resources;
 using System.Windows.Forms;
 using LAYER_BUSISNESS.Helpers;
 using LAYER_PRESENTATION;
@@ -9,7 +8,6 @@ namespace EasyTime.Tests
 {
     public class SettingsWindowTests
     {
-        private static readonly ResourceManager Strings = new ResourceManager("LAYER_PRESENTATION.Properties.Resources", typeof(Interface_Settings).Assembly);
 
         private static string Stored(string key)
         {
@@ -39,7 +37,7 @@ namespace EasyTime.Tests
                 // No to the restart question closes the window without restarting.
                 var shown = Ui.AnsweringBoxes(DialogResult.No, () => Ui.Click(form, "btn_Save"));
 
-                Assert.Equal(new[] { Strings.GetString("str_changes_succesfully_saved"), Strings.GetString("str_language_changes_msg") }, shown);
+                Assert.Equal(new[] { Ui.Text("str_changes_succesfully_saved"), Ui.Text("str_language_changes_msg") }, shown);
             }
             Assert.Equal("1,2,3,4,5", Stored(Interface_Settings.DayAvailable));
             Assert.Equal("2", Stored(Interface_Settings.TimeFormat));
@@ -61,7 +59,7 @@ namespace EasyTime.Tests
 
                 var shown = Ui.AnsweringBoxes(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
 
-                Assert.Equal(new[] { Strings.GetString("str_schedule_days_error_msg") }, shown);
+                Assert.Equal(new[] { Ui.Text("str_schedule_days_error_msg") }, shown);
             }
             Assert.Equal("0,1,2,3,4", Stored(Interface_Settings.DayAvailable));
             Assert.Equal("1", Stored(Interface_Settings.TimeFormat));

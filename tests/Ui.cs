@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Windows.Forms;
+using LAYER_PRESENTATION;
 
 namespace EasyTime.Tests
 {
     /// <summary>
-    /// Drives windows as a user would: clicks controls by name, and answers each message box that
+    /// Drives windows as a user would: clicks controls by name, and answers each modal window that
     /// opens, so that no test waits on a modal box.
     /// </summary>
     public static class Ui
@@ -23,21 +25,27 @@ namespace EasyTime.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer closes every message box with the given answer; returns
-        /// the texts the boxes showed.
+        /// A LAYER_PRESENTATION resource string in the current UI culture.
         /// </summary>
-        public static List<string> AnsweringBoxes(DialogResult answer, Action action)
+        public static string Text(string name)
         {
-            var texts = new List<string>();
+            return new ResourceManager("LAYER_PRESENTATION.Properties.Resources", typeof(FormScheduleEditor).Assembly).GetString(name);
+        }
+
+        /// <summary>
+        /// Runs the action while a timer hands every visible window that matches to the answer.
+        /// </summary>
+        public static void Answering(Func<Form, bool> match, Action<Form> answer, Action action)
+        {
+            bool busy = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add(string.Join("|", box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)));
-                    box.DialogResult = answer;
-                    box.Close();
-                }
+                if (busy) return;
+                busy = true;
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && match(f)).ToList())
+                    answer(form);
+                busy = false;
             };
             timer.Start();
             try
@@ -49,6 +57,21 @@ namespace EasyTime.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Runs the action while every message box is closed with the given answer; returns the
+        /// texts the boxes showed.
+        /// </summary>
+        public static List<string> AnsweringBoxes(DialogResult answer, Action action)
+        {
+            var texts = new List<string>();
+            Answering(f => f.GetType().Name == "MessageBoxForm", box =>
+            {
+                texts.Add(string.Join("|", box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)));
+                box.DialogResult = answer;
+                box.Close();
+            }, action);
             return texts;
         }
     }

@@ -247,8 +247,8 @@ namespace LAYER_PRESENTATION
                 // The subject list, grid and day headers are emptied first, since Load can run
                 // again on this same window.
                 list_subjectBlocks.Controls.Clear();
-                table_Schedule.RowCount = 1;
                 table_Schedule.Controls.Clear();
+                table_Schedule.RowCount = 1;
                 foreach (Control dayLabel in table_ScheduleHeader.Controls.Cast<Control>().Where(c => table_ScheduleHeader.GetColumn(c) >= COLUMN_DAYS_START).ToList())
                     table_ScheduleHeader.Controls.Remove(dayLabel);
 
@@ -500,7 +500,8 @@ namespace LAYER_PRESENTATION
 
         private void pictureBox_Close_Click(object sender, EventArgs e)
         {
-            // Yes saves and then closes, No closes without saving, and Cancel keeps the window.
+            // Yes saves and closes once saved, No closes without saving, and Cancel or a cancelled
+            // save keeps the window.
             if (!changesSaved)
             {
                 var saveChangesDialogResult = MessageBox.Show(Properties.Resources.str_save_changes_q + " " + label_scheduleTitle.Text + "?", Properties.Resources.str_close_window, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
@@ -508,7 +509,7 @@ namespace LAYER_PRESENTATION
                 if (saveChangesDialogResult == DialogResult.Yes)
                     SaveSchedule();
 
-                if (saveChangesDialogResult != DialogResult.Cancel)
+                if (saveChangesDialogResult == DialogResult.No || changesSaved)
                 {
                     Close();
                     Dispose();
@@ -1214,7 +1215,7 @@ namespace LAYER_PRESENTATION
                     // grade label goes.
                     if (timeBlock.RowSpan > 1)
                     {
-                        Control timeBlockLabel = this.table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, selectedBlockRowIndex);
+                        Control timeBlockLabel = this.table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, ScheduleData.TimeBlockList.GetTimeBlockStartRow(selectedBlockRowIndex));
                         this.table_Schedule.SetRowSpan(timeBlockLabel, timeBlock.RowSpan - 1);
 
                         // Read while RowSpan still has the old value; the decrement comes after
@@ -2501,12 +2502,14 @@ namespace LAYER_PRESENTATION
         {
             bool alreadyOpened = false;
             Form mainDashboard = null;
-            // Reuses an open main window if one exists; otherwise a new one is shown.
+            // Reuses an open main window, its recent files read again, if one exists; otherwise a
+            // new one is shown.
             foreach (Form openForm in Application.OpenForms)
             {
                 if (openForm is New_main_view)
                 {
                     mainDashboard = openForm;
+                    ((New_main_view)openForm).GetRecentFiles();
                     mainDashboard.Focus();
                     alreadyOpened = true;
                     break;

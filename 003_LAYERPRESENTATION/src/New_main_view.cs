@@ -299,7 +299,7 @@ namespace LAYER_PRESENTATION
             return name;
         }
 
-        private void GetRecentFiles()
+        internal void GetRecentFiles()
         {
             RecentDocsMethods _recentDocRepository = new RecentDocsMethods();
             ListFiles = _recentDocRepository.GetDocsListOrderedByTime();

@@ -3,6 +3,7 @@ using LAYER_DATES;
 using LAYER_PRESENTATION;
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -45,7 +46,11 @@ namespace EasyTime
                         // The splash screen closes only after the editor is built, so loading the
                         // file happens behind it.
                         FormSplashScreen.CloseForm();
-                        Application.Run(form);
+                        // Return to menu opens the main window and closes this editor; the main
+                        // window then keeps the program running.
+                        var context = new ApplicationContext(form);
+                        form.FormClosing += (s, e) => context.MainForm = Application.OpenForms.OfType<New_main_view>().FirstOrDefault() ?? (Form)form;
+                        Application.Run(context);
                     }
                     else
                     {
