@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LAYER_BUSISNESS;
 using LAYER_DATES;
@@ -18,18 +16,9 @@ namespace EasyTime.Tests
     /// mouse and keys reach them. List order: First grade (Art, Math), Second grade (History,
     /// Science); Music is disabled.
     /// </summary>
-    public class EditorGridJobsTests : IDisposable
+    public class EditorGridJobsTests : WindowTests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
-
-        public void Dispose()
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Thread.CurrentThread.CurrentUICulture = culture;
-        }
-
         private static FormScheduleEditor Editor(params (int id, string key, string value)[] settings)
         {
             TestDatabase.Seeded();

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Threading;
 using System.Windows.Forms;
 using LAYER_PRESENTATION;
 
@@ -38,7 +40,7 @@ namespace EasyTime.Tests
         public static void Answering(Func<Form, bool> match, Action<Form> answer, Action action)
         {
             bool busy = false;
-            var timer = new Timer { Interval = 50 };
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 if (busy) return;
@@ -73,6 +75,22 @@ namespace EasyTime.Tests
                 box.Close();
             }, action);
             return texts;
+        }
+    }
+
+    /// <summary>
+    /// Tests that leave windows open: each test's windows are disposed and the UI culture it
+    /// set is restored after it.
+    /// </summary>
+    public abstract class WindowTests : IDisposable
+    {
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            Thread.CurrentThread.CurrentUICulture = culture;
         }
     }
 }

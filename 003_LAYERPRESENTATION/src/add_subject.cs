@@ -76,14 +76,27 @@ namespace LAYER_PRESENTATION
             MessageBox.Show(text, Resources.str_scredule, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
-        private void btn_Add_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The chosen group, or null after str_fill_all_blanks when the name or the group is missing.
+        /// </summary>
+        private GroupSet FilledGroup(string name)
         {
-            string name = txtBx_name.Text.Trim();
             var group = cmbBx_group.SelectedItem as GroupSet;
-            var periodMethod = new PeriodMethod();
             if (name.Length == 0 || group == null)
             {
                 ShowError(Resources.str_fill_all_blanks);
+                return null;
+            }
+            return group;
+        }
+
+        private void btn_Add_Click(object sender, EventArgs e)
+        {
+            string name = txtBx_name.Text.Trim();
+            var group = FilledGroup(name);
+            var periodMethod = new PeriodMethod();
+            if (group == null)
+            {
                 return;
             }
             if (periodMethod.PeriodNameExist(name, group.Id))
@@ -103,11 +116,10 @@ namespace LAYER_PRESENTATION
                 return;
             }
             string name = txtBx_name.Text.Trim();
-            var group = cmbBx_group.SelectedItem as GroupSet;
+            var group = FilledGroup(name);
             var periodMethod = new PeriodMethod();
-            if (name.Length == 0 || group == null)
+            if (group == null)
             {
-                ShowError(Resources.str_fill_all_blanks);
                 return;
             }
             bool movesGroup = group.Id != editing.GroupId;
