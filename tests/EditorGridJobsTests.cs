@@ -297,6 +297,16 @@ namespace EasyTime.Tests
         }
 
         [Fact]
+        public void PressingTheTitleBarLeavesTheEditorOpen()
+        {
+            var editor = Editor();
+
+            typeof(Control).GetMethod("OnMouseDown", Private).Invoke(Ui.Find<Panel>(editor, "panel_FormTopBar"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+
+            Assert.True(editor.Visible);
+        }
+
+        [Fact]
         public void ClosingWithUnsavedChangesSavesOnYesAndStaysWhenTheSaveIsCancelled()
         {
             var editor = Editor();

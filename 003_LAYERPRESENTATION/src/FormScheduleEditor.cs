@@ -243,6 +243,8 @@ namespace LAYER_PRESENTATION
 
                 label_scheduleTitle.Text = Path.GetFileNameWithoutExtension(ScheduleData.FileName);
                 label_scheduleTitleBar.Text = Path.GetFileNameWithoutExtension(ScheduleData.FileName);
+                changesSaved = true;
+                label_changesStatusIndicator.Text = Properties.Resources.str_changes_saved;
 
                 // The subject list, grid and day headers are emptied first, since Load can run
                 // again on this same window.
@@ -486,12 +488,16 @@ namespace LAYER_PRESENTATION
 
         /// <summary>
         /// The top bar, the title bar label and the form name label all route MouseDown here.
-        /// Capture is released before the message is sent.
+        /// Capture is released before the message is sent; Mono has no user32, so there the
+        /// window is not dragged.
         /// </summary>
         private void panel_FormTopBar_MouseDown(object sender, MouseEventArgs e)
         {
-            ReleaseCapture();
-            SendMessage(this.Handle, 0x112, 0xf012, 0);
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                ReleaseCapture();
+                SendMessage(this.Handle, 0x112, 0xf012, 0);
+            }
 
             // Dragging a maximized window first brings back its saved size.
             if (maximized)
