@@ -39,11 +39,6 @@ namespace EasyTime.Tests
             return editor;
         }
 
-        private static object Call(Form editor, string method, params object[] args)
-        {
-            return typeof(FormScheduleEditor).GetMethod(method, Private).Invoke(editor, args);
-        }
-
         private static T Field<T>(Form editor, string field)
         {
             return (T)typeof(FormScheduleEditor).GetField(field, Private).GetValue(editor);
@@ -64,7 +59,7 @@ namespace EasyTime.Tests
         private static void Drag(Form editor, int group, int element, int column, int row)
         {
             var button = Ui.Find<DropdownList>(editor, "list_subjectBlocks").GetElementWithinGroup(group, element);
-            Call(editor, "subjectBlock_MouseDown", button, new DropdownListElementEventArgs(group, element, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            Ui.Call(editor, "subjectBlock_MouseDown", button, new DropdownListElementEventArgs(group, element, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
 
             // The mouse position relative to the pressed element, as the handlers convert it back.
             Point start = Field<Point>(editor, "originalSubjectBlockLocation");
@@ -75,8 +70,8 @@ namespace EasyTime.Tests
             int y = time.Top + time.Height / 2 + Grid(editor).Top + table.Top + content.Top - subjects.Top - start.Y;
 
             var over = new DropdownListElementEventArgs(group, element, new MouseEventArgs(MouseButtons.Left, 0, x, y, 0));
-            Call(editor, "subjectBlock_MouseMove", button, over);
-            Call(editor, "subjectBlock_MouseUp", button, over);
+            Ui.Call(editor, "subjectBlock_MouseMove", button, over);
+            Ui.Call(editor, "subjectBlock_MouseUp", button, over);
         }
 
         /// <summary>
@@ -104,12 +99,12 @@ namespace EasyTime.Tests
             Assert.Equal(new[] { "First grade", "Art", "Math", "Second grade", "History", "Science" }, shown());
             Assert.DoesNotContain(editor.ScheduleData.SubjectList, s => s.name == "Music");
 
-            Call(editor, "textBox_searchSubjects_Enter", search, EventArgs.Empty);
+            Ui.Call(editor, "textBox_searchSubjects_Enter", search, EventArgs.Empty);
             search.Text = "hist";
             Assert.Equal(new[] { "Second grade", "History" }, shown());
 
             search.Text = "";
-            Call(editor, "textBox_searchSubjects_Leave", search, EventArgs.Empty);
+            Ui.Call(editor, "textBox_searchSubjects_Leave", search, EventArgs.Empty);
             Assert.Equal(new[] { "First grade", "Art", "Math", "Second grade", "History", "Science" }, shown());
             Assert.Equal("Search for subjects", search.Text);
         }
@@ -137,7 +132,7 @@ namespace EasyTime.Tests
             Answering("DialogSubjectBlockReplacement", d => Ui.Click(d, "btn_Replace"), () => Drag(editor, 0, 0, 2, 0));
             Assert.Equal("Art", Cell(editor, 2, 0));
 
-            Call(editor, "InitTableData");
+            Ui.Call(editor, "InitTableData");
             var ids = editor.ScheduleData.SubjectList.ToDictionary(s => s.name, s => s.Id);
             Assert.Equal(new[] { ids["Art"], 0, 0, 0, 0, 0, ids["History"], 0, 0, 0 }, editor.ScheduleData.TableData);
         }
@@ -154,7 +149,7 @@ namespace EasyTime.Tests
             Assert.Equal("Science", Cell(editor, 4, 2));
 
             // History sits in the block's second row.
-            Call(editor, "subjectBlock_OnClick", grid.GetControlFromPosition(3, 1), RightClick);
+            Ui.Call(editor, "subjectBlock_OnClick", grid.GetControlFromPosition(3, 1), RightClick);
             ClickMenuItem(editor, "removeBlockToolStripMenuItem");
             Assert.Null(grid.GetControlFromPosition(3, 1));
             Assert.Equal(1, Blocks(editor)[0].RowSpan);
@@ -163,7 +158,7 @@ namespace EasyTime.Tests
             Assert.Equal(3, grid.RowCount);
 
             // The last grade of a block goes, the block keeps its one row.
-            Call(editor, "subjectBlock_OnClick", grid.GetControlFromPosition(2, 0), RightClick);
+            Ui.Call(editor, "subjectBlock_OnClick", grid.GetControlFromPosition(2, 0), RightClick);
             ClickMenuItem(editor, "removeBlockToolStripMenuItem");
             Assert.Null(grid.GetControlFromPosition(2, 0));
             Assert.Null(grid.GetControlFromPosition(1, 0));
@@ -212,14 +207,14 @@ namespace EasyTime.Tests
             {
                 Ui.Find<DateTimePicker>(d, "timePick_endTime").Value = DateTime.Today.AddHours(8.5);
                 Ui.Click(d, "btn_Accept");
-            }, () => Call(editor, "timeBlock_DoubleClick", first, EventArgs.Empty));
+            }, () => Ui.Call(editor, "timeBlock_DoubleClick", first, EventArgs.Empty));
 
             Assert.Equal("07:00 - 08:30", Cell(editor, 0, 0));
             Assert.Equal(next, Cell(editor, 0, 1));
             Assert.Equal(next, Blocks(editor)[1].ToString(TimeFormat.Hours24));
 
             // The same dialog through the label's menu; Cancel keeps the times.
-            Call(editor, "timeBlock_Click", first, RightClick);
+            Ui.Call(editor, "timeBlock_Click", first, RightClick);
             Answering("DialogEditTimeBlock", d => Ui.Click(d, "btn_Cancel"), () => ClickMenuItem(editor, "editTimeToolStripMenuItem"));
             Assert.Equal("07:00 - 08:30", Cell(editor, 0, 0));
         }
@@ -245,7 +240,7 @@ namespace EasyTime.Tests
             Assert.Equal(2, editor.ScheduleData.SpecialRows.Single().RowIndex);
 
             var special = grid.GetControlFromPosition(1, 2);
-            Call(editor, "specialRowLabel_Click", special, RightClick);
+            Ui.Call(editor, "specialRowLabel_Click", special, RightClick);
             Answering("DialogEnterInput", d =>
             {
                 Ui.Find<RichTextBox>(d, "txtBx_input").Text = "Lunch";
@@ -255,7 +250,7 @@ namespace EasyTime.Tests
             Assert.Equal("Lunch", editor.ScheduleData.SpecialRows.Single().Label);
 
             // Deleting it lets the next block take its start time (cascading is on by default).
-            Call(editor, "specialRowLabel_Click", special, RightClick);
+            Ui.Call(editor, "specialRowLabel_Click", special, RightClick);
             ClickMenuItem(editor, "deleteSpecialRowToolStripMenuItem");
             Assert.Empty(editor.ScheduleData.SpecialRows);
             Assert.Equal(2, Blocks(editor).Count);
@@ -270,29 +265,28 @@ namespace EasyTime.Tests
         {
             var editor = Editor((2, Interface_Settings.Languaje, language));
             var menu = Ui.Find<Panel>(editor, "panel_FormMenu");
-            Action<Keys> press = key => Call(editor, "FormScheduleEditor_KeyUp", editor, new KeyEventArgs(Keys.Control | key));
 
             Ui.Click(editor, "btn_toggleMenu");
             Assert.True(menu.Visible);
             Assert.Equal(0, menu.Left);
-            press(Keys.M);
+            Ui.Shortcut(editor, Keys.M);
             Assert.False(menu.Visible);
-            press(Keys.M);
+            Ui.Shortcut(editor, Keys.M);
             Assert.True(menu.Visible);
             Ui.Click(editor, "btn_toggleMenu");
             Assert.False(menu.Visible);
 
-            press(search);
+            Ui.Shortcut(editor, search);
             Assert.True(Ui.Find<TextBox>(editor, "textBox_searchSubjects").Focused);
 
-            press(Keys.N);
+            Ui.Shortcut(editor, Keys.N);
             Assert.Equal(2, Application.OpenForms.OfType<FormScheduleEditor>().Count());
 
             Ui.Click(editor, "btn_AddRow");
-            var asked = Ui.AnsweringBoxes(DialogResult.Cancel, () => press(close));
+            var asked = Ui.AnsweringBoxes(DialogResult.Cancel, () => Ui.Shortcut(editor, close));
             Assert.Equal(new[] { Ui.Text("str_save_changes_q") + " " + Ui.Find<Label>(editor, "label_scheduleTitle").Text + "?" }, asked);
             Assert.False(editor.IsDisposed);
-            Ui.AnsweringBoxes(DialogResult.No, () => press(close));
+            Ui.AnsweringBoxes(DialogResult.No, () => Ui.Shortcut(editor, close));
             Assert.True(editor.IsDisposed);
         }
 
@@ -301,7 +295,7 @@ namespace EasyTime.Tests
         {
             var editor = Editor();
 
-            typeof(Control).GetMethod("OnMouseDown", Private).Invoke(Ui.Find<Panel>(editor, "panel_FormTopBar"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Ui.Call(Ui.Find<Panel>(editor, "panel_FormTopBar"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 
             Assert.True(editor.Visible);
         }
@@ -352,7 +346,7 @@ namespace EasyTime.Tests
             var editor = Editor();
             string file = Path.Combine(Path.GetTempPath(), "easytime-tests", Guid.NewGuid().ToString("N") + ScheduleDocument.FILE_EXTENSION);
             editor.ScheduleData.FileName = file;
-            Call(editor, "SaveSchedule");
+            Ui.Call(editor, "SaveSchedule");
             editor.Dispose();
             new VerificationMethod().ActivateProduct(193);
 
@@ -385,7 +379,7 @@ namespace EasyTime.Tests
                     var started = Application.OpenForms.OfType<FormScheduleEditor>().SingleOrDefault();
                     var main = Application.OpenForms.OfType<New_main_view>().SingleOrDefault();
                     if (started != null)
-                        Call(started, "btn_returnToMenu_Click", null, EventArgs.Empty);
+                        Ui.Call(started, "btn_returnToMenu_Click", null, EventArgs.Empty);
                     else if (main != null)
                     {
                         mainWindowRan = true;

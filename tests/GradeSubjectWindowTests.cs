@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LAYER_BUSISNESS;
 using LAYER_PRESENTATION;
@@ -13,7 +12,7 @@ namespace EasyTime.Tests
         // The colour arrives the way Select_color's result does, without opening that window.
         private static void ChooseColor(add_grade form, Color color)
         {
-            typeof(add_grade).GetMethod("SetChosenColor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { color });
+            Ui.Call(form, "SetChosenColor", color);
         }
 
         private static void SelectRow(Form form, string grid, int index)

@@ -23,7 +23,25 @@ namespace EasyTime.Tests
 
         public static void Click(Form form, string name)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(form, name), new object[] { EventArgs.Empty });
+            Call(Find<Control>(form, name), "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Calls the target's private method of that name whose parameters take the arguments, as
+        /// the window's own events call its handlers.
+        /// </summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Single(m => m.Name == name && m.GetParameters().Length == args.Length
+                && m.GetParameters().Zip(args, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(fits => fits)).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Presses Ctrl and the key in the editor.
+        /// </summary>
+        public static void Shortcut(FormScheduleEditor editor, Keys key)
+        {
+            Call(editor, "FormScheduleEditor_KeyUp", editor, new KeyEventArgs(Keys.Control | key));
         }
 
         /// <summary>
