@@ -46,6 +46,8 @@ namespace EasyTime.Tests
             Assert.True(new PeriodMethod().PeriodNameExist("MATH-1", a));
             Assert.False(new PeriodMethod().PeriodNameExist("Art", a));
             int math = new PeriodMethod().GetPeriodsByGroup(a).Single().Id;
+            Assert.Equal("Math 1", new PeriodMethod().GetPeriodById(math).name);
+            Assert.Null(new PeriodMethod().GetPeriodById(math + 100));
             Assert.False(new PeriodMethod().PeriodNameExist("Math 1", a, math));
             Assert.False(new PeriodMethod().ValidateMoveGroupTrans(b, "Math 1"));
             Assert.True(new PeriodMethod().ValidateMoveGroupTrans(b, "History"));

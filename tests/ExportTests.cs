@@ -1,6 +1,8 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using iTextSharp.text.pdf;
 using LAYER_DATES;
 using OfficeOpenXml;
@@ -49,6 +51,27 @@ namespace EasyTime.Tests
                 Assert.Equal("Art", second.Cells["D4"].Value);
                 Assert.Equal("Break", second.Cells["B3"].Value);
             }
+        }
+
+        [Fact]
+        public void RegionalSpanishExportsInSpanish()
+        {
+            string folder = TestDatabase.Fresh();
+            var culture = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("es-MX");
+            try
+            {
+                PdfScheduleWriter.CreatePdf(Path.Combine(folder, "week.pdf"), PdfScheduleWriter.TYPE_DEFAULT_DOCUMENT, Samples.Schedule());
+                ExcelScheduleWriter.createExcel(Path.Combine(folder, "week.xlsx"), Samples.Schedule());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
+
+            Assert.Contains("(Hora)", Encoding.ASCII.GetString(new PdfReader(Path.Combine(folder, "week.pdf")).GetPageContent(1)));
+            using (var package = new ExcelPackage(new FileInfo(Path.Combine(folder, "week.xlsx"))))
+                Assert.Equal("Todos los horarios", package.Workbook.Worksheets[1].Name);
         }
 
         [Fact]

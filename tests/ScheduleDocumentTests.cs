@@ -32,6 +32,21 @@ namespace EasyTime.Tests
         }
 
         [Fact]
+        public void ScheduleWithNoDaysLoadsBack()
+        {
+            string path = Path.Combine(TestDatabase.Fresh(), "empty" + ScheduleDocument.FILE_EXTENSION);
+            ScheduleInstance schedule = Samples.Schedule();
+            schedule.Days = new int[0];
+            schedule.TableData = new int[0];
+            ScheduleDocument.create(path, schedule);
+
+            ScheduleInstance loaded = ScheduleDocument.Load(path);
+
+            Assert.Empty(loaded.Days);
+            Assert.Empty(loaded.TableData);
+        }
+
+        [Fact]
         public void UnknownVersionLoadsAsNull()
         {
             string path = Path.Combine(TestDatabase.Fresh(), "future" + ScheduleDocument.FILE_EXTENSION);

@@ -32,6 +32,11 @@ namespace EasyTime.Tests
             Assert.Equal(new Time(23, 59), list.LastItem.EndTime);
             Assert.False(list.AddBlock());
             Assert.Equal(2, list.Count);
+
+            var evening = new TimeBlockList(new Time(19, 0), new Time(3, 0));
+            evening.AddBlock();
+            Assert.True(evening.AddBlock());
+            Assert.Equal(new Time(23, 59), evening.LastItem.EndTime);
         }
 
         [Fact]

@@ -36,6 +36,8 @@ namespace EasyTime.Tests
             Assert.Equal(Color.White, Color.FromArgb(0, 128, 255).GetForeColorForBackground());
             Assert.Equal(Color.Black, Color.Yellow.GetForeColorForBackground());
             Assert.Equal(Color.FromArgb(50, 150, 75), Color.FromArgb(0, 200, 100).Lerp(Color.FromArgb(200, 0, 0), 0.25f));
+            Assert.Equal(Color.White.ToArgb(), Util.ParseHTMLColor("#fff").ToArgb());
+            Assert.Equal(Color.FromArgb(0x3B, 0x44, 0x4B), Util.ParseHTMLColor("#3B444B"));
 
             using (var image = new Bitmap(2, 2))
             {

@@ -48,10 +48,11 @@ namespace LAYER_BUSISNESS
         public PeriodSet GetPeriodById(int id)
         {
             PeriodSet temp = context.PeriodSet.Find(id);
+            if (temp == null)
+                return null;
 
             GroupSet temp2 = new GroupSet();
             {
-                // If no period has this id, temp is null and reading GroupId throws.
                 temp2 = context.GroupSet.FirstOrDefault(x => x.Id == temp.GroupId);
             };
 

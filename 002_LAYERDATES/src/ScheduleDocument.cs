@@ -114,7 +114,7 @@ namespace LAYER_DATES
         public static bool create(string fileName, ScheduleInstance scheduleData)
         {
             // Splits a full path into the directory and name the other overload expects.
-            return create(Path.GetFileName(fileName), Path.GetDirectoryName(fileName), scheduleData);
+            return create(Path.GetFileName(fileName), Path.GetDirectoryName(Path.GetFullPath(fileName)), scheduleData);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace LAYER_DATES
             string days =  document.Element("days").Value;
             // Strips brackets and spaces: "[0, 2, 4]" becomes {0, 2, 4}; the Days setter then
             // sorts, dedups and drops values outside 0 to 6.
-            scheduleData.Days = days.Substring(1, days.Length-2).Replace(" ", "").Split(',').Select(int.Parse).ToArray();
+            scheduleData.Days = days.Substring(1, days.Length-2).Replace(" ", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
 
             //Special Rows
             XElement specialRowsNode = document.Element("special-rows");
@@ -210,7 +210,7 @@ namespace LAYER_DATES
             //Period configuration data
             string tableData =  document.Element("table-data").Value;
             // Same bracketed format as Days, but order is kept: "[3, 0, 1]" becomes {3, 0, 1}.
-            scheduleData.TableData = tableData.Substring(1, tableData.Length-2).Replace(" ", "").Split(',').Select(int.Parse).ToArray();
+            scheduleData.TableData = tableData.Substring(1, tableData.Length-2).Replace(" ", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
             return scheduleData;
         }
 

@@ -99,10 +99,9 @@ namespace LAYER_DATES
                 if (lastItem.EndTime.Hour >= 23 && lastItem.EndTime.Minute >= 59)
                     return false;
 
-                // Last end 22:30 plus 1:45 gives 23 hours and 75 minutes, so the block ends at
-                // 23:59 instead. Both tests must hold; other sums use Time addition, which wraps
-                // at 24 hours.
-                if ((lastItem.EndTime.Hour + periodInterval.Hour) >= 23 && (lastItem.EndTime.Minute + periodInterval.Minute > 59))
+                // Last end 22:30 plus 1:45 gives 23 hours and 75 minutes, past 23:59, so the block
+                // ends at 23:59 instead; other sums use Time addition.
+                if ((lastItem.EndTime.Hour + periodInterval.Hour) * 60 + lastItem.EndTime.Minute + periodInterval.Minute > 23 * 60 + 59)
                     items.Add(new TimeBlock(lastItem.EndTime, new Time(23, 59)));
                 else items.Add(new TimeBlock(lastItem.EndTime, lastItem.EndTime + periodInterval));
             }

@@ -37,7 +37,7 @@ namespace LAYER_DATES
                       new[] {0, 0, 0, 1f, 0},
                       new float[] {0, 0, 0, 0, 1}
                     });
-            ImageAttributes imgAttr = new ImageAttributes();
+            using ImageAttributes imgAttr = new ImageAttributes();
             imgAttr.SetColorMatrix(colorMatrix);
             // The three points are the upper-left, upper-right and lower-left corners, so the
             // image is drawn at its original size.
@@ -122,8 +122,8 @@ namespace LAYER_DATES
         /// <returns>Generated color from value</returns>
         public static Color ParseHTMLColor(string colorCode)
         {
-            // Unrecognised text makes the converter throw.
-            return (Color)new ColorConverter().ConvertFromString(colorCode);
+            // Unrecognised text makes the translator throw.
+            return ColorTranslator.FromHtml(colorCode);
         }
         /// <summary>
         /// Get a non existent filename by adding a number to it

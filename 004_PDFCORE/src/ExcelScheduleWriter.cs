@@ -21,9 +21,8 @@ namespace PDF_CORE {
         /// to filePath joined with fileName by a backslash.
         /// </summary>
         public static FileIOResults createExcel(string fileName, string filePath, ScheduleInstance scheduleData) {
-            // Only a UI culture exactly equal to "es" gives Spanish; any other culture, including
-            // a regional Spanish one such as "es-MX", gives English.
-            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.Spanish : Language.English;
+            // Any Spanish UI culture, neutral or regional such as "es-MX", gives Spanish.
+            Language lang = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "es" ? Language.Spanish : Language.English;
 
             using (ExcelPackage excel = new ExcelPackage()) {
 
@@ -228,7 +227,7 @@ namespace PDF_CORE {
         /// </summary>
         public static FileIOResults createExcel(string fileName, ScheduleInstance scheduleData) {
 
-            return createExcel(Path.GetFileName(fileName), Path.GetDirectoryName(fileName), scheduleData);
+            return createExcel(Path.GetFileName(fileName), Path.GetDirectoryName(Path.GetFullPath(fileName)), scheduleData);
         }
         private static string GetLetterFromNumber(int number) {
             // Maps 1 to "A", 2 to "B" and so on; past 26 it gives non-letter characters.

@@ -18,13 +18,13 @@ namespace PDF_CORE {
         public static int TYPE_DEFAULT_DOCUMENT = 1;
 
         /// <summary>
-        /// docType is not read here. The stream opened below is not closed in this method if an
-        /// exception occurs first.
+        /// docType is not read here. The stream opened below is closed also when an exception
+        /// occurs first.
         /// </summary>
         public static void CreatePdf(string fileName, string filePath, int docType, ScheduleInstance scheduleData) {
-            Language lang = Thread.CurrentThread.CurrentUICulture == CultureInfo.GetCultureInfo("es") ? Language.Spanish : Language.English;
+            Language lang = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "es" ? Language.Spanish : Language.English;
             // Specify the file name and path relative to the current directory or provide the full path.
-            Stream stream = File.Open(filePath + "\\" + fileName, FileMode.Create);
+            using Stream stream = File.Open(filePath + "\\" + fileName, FileMode.Create);
             Document document = new Document(PageSize.Letter, 5, 5, 7, 7);
             PdfWriter writer = PdfWriter.GetInstance(document, stream);
             int columnCount = scheduleData.Days.Length;
@@ -177,7 +177,7 @@ namespace PDF_CORE {
 
         public static void CreatePdf(string fileName, int docType, ScheduleInstance scheduleData) {
 
-            CreatePdf(Path.GetFileName(fileName), Path.GetDirectoryName(fileName), docType, scheduleData);
+            CreatePdf(Path.GetFileName(fileName), Path.GetDirectoryName(Path.GetFullPath(fileName)), docType, scheduleData);
         }
         /// <summary>
         /// Widths are percentages of the table that add up to 100.

@@ -54,6 +54,7 @@ namespace EasyTime
                     }
                     else
                     {
+                        FormSplashScreen.CloseForm();
                         MessageBox.Show(
                             language == Language.Spanish ? "No se puede abrir este tipo de archivos" : "File not supported",
                             "Scredule", MessageBoxButtons.OK, MessageBoxIcon.Information);

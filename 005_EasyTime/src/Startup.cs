@@ -47,7 +47,8 @@ namespace EasyTime
                     }
                     catch (Exception exception)
                     {
-                        _context.Database.CreateIfNotExists();
+                        // A half-filled database is removed, so the next start runs the script again.
+                        _context.Database.Delete();
                         throw new Exception(exception.Message);
                     }
                 }

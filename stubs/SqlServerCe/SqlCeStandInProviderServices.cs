@@ -1,5 +1,5 @@
 // Part of the SQL Server Compact stand-in: SQLite's own provider services build the commands;
-// the database file itself (exists, create, creation script) is made here.
+// the database file itself (exists, create, delete, creation script) is handled here.
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
@@ -57,6 +57,12 @@ namespace System.Data.SqlServerCe
                 if (wasClosed)
                     connection.Close();
             }
+        }
+
+        protected override void DbDeleteDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
+        {
+            connection.Close();
+            File.Delete(new SQLiteConnectionStringBuilder(connection.ConnectionString).DataSource);
         }
 
         protected override string DbCreateDatabaseScript(string providerManifestToken, StoreItemCollection storeItemCollection)
