@@ -102,6 +102,10 @@ namespace EasyTime.Tests
             Ui.Call(editor, "textBox_searchSubjects_Enter", search, EventArgs.Empty);
             search.Text = "hist";
             Assert.Equal(new[] { "Second grade", "History" }, shown());
+            // A group the filter opened closes on a header click and opens on the next.
+            Ui.Call(list.GetGroupHeader(1), "OnClick", EventArgs.Empty);
+            Ui.Call(list.GetGroupHeader(1), "OnClick", EventArgs.Empty);
+            Assert.True(((GroupProperties)list.GetGroupHeader(1).Tag).DropdownExpanded);
 
             search.Text = "";
             Ui.Call(editor, "textBox_searchSubjects_Leave", search, EventArgs.Empty);

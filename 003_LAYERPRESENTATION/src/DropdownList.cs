@@ -267,8 +267,8 @@ namespace LAYER_PRESENTATION
                 // Show "no results" if every single group is hidden
                 if (hiddenGroupsCount == Controls.Count)
                 {
-                    // A new label is created for each empty result. RemoveFilters takes it out on
-                    // the next filter or clear.
+                    // A new label is created for each empty result. RemoveFilters takes it out and
+                    // disposes it on the next filter or clear.
                     this.emptyView = new Label
                     {
                         Margin = new Padding(10),
@@ -312,6 +312,7 @@ namespace LAYER_PRESENTATION
         {
             // Remove "no result" label at the beginning
             this.Controls.Remove(this.emptyView);
+            this.emptyView?.Dispose();
 
             // Restore filtered controls to their respective groups 
             foreach (Control controlGroup in Controls)
@@ -444,8 +445,8 @@ namespace LAYER_PRESENTATION
                 // The flag flips immediately, before the animation runs. A second click during the
                 // animation therefore goes the other way.
                 groupProperties.DropdownExpanded = true;
+                animationTimer.Start();
             }
-            animationTimer.Start();
         }
 
         private void CollapseGroup(object sender, EventArgs e)
@@ -474,11 +475,11 @@ namespace LAYER_PRESENTATION
                     }
                     parentPanel.Size = new Size(parentPanel.Width, nextHeight);
                 };
-                // Clears DropdownExpanded only. ExpandedByFilter stays set until RemoveFilters
-                // runs.
+                // Clears both, so the next header click opens the group again while filtered.
                 groupProperties.DropdownExpanded = false;
+                groupProperties.ExpandedByFilter = false;
+                animationTimer.Start();
             }
-            animationTimer.Start();
         }
         #endregion
 

@@ -427,6 +427,7 @@ namespace LAYER_PRESENTATION
                     panel_FormContent.DrawToBitmap(content, new Rectangle(0, 0, screenshot.Width, screenshot.Height));
 
                     ReplaceAndDisposeImage(screenshot, content.AdjustBrightness(0.4f));
+                    content.Dispose();
                 }
         }
 
@@ -776,7 +777,8 @@ namespace LAYER_PRESENTATION
                             }
                         }
 
-                        ClearHeaderHighlight();
+                        // Within the highlighted time block the header just set stays.
+                        if (table == null) ClearHeaderHighlight();
                         return;
                     }
 
@@ -820,9 +822,12 @@ namespace LAYER_PRESENTATION
                         draggingBlockGraphics.TranslateTransform(draggingLabel.Left - pictureBox_formContentSnapshot.Left, draggingLabel.Top - pictureBox_formContentSnapshot.Top);
                         draggingBlockGraphics.RotateTransform(-5);
                         draggingBlockGraphics.DrawImage(labelSnapshot, new Rectangle(0, 0, draggingLabel.Width, draggingLabel.Height));
+                        labelSnapshot.Dispose();
                         draggingBlockGraphics.ResetTransform();
 
-                        pictureBox_formContentSnapshot.Image = snapshotBuffer;
+                        // The first tick replaces the panel snapshot of the mouse down.
+                        if (pictureBox_formContentSnapshot.Image != snapshotBuffer) ReplaceAndDisposeImage(pictureBox_formContentSnapshot, snapshotBuffer);
+                        else pictureBox_formContentSnapshot.Image = snapshotBuffer;
                     }
         }
 
@@ -831,7 +836,7 @@ namespace LAYER_PRESENTATION
          */
         private void subjectBlock_MouseUp(object sender, DropdownListElementEventArgs e)
         {
-            (sender as Control).Cursor = new Cursor(Properties.Resources.hand_pick.Handle);
+            (sender as Control).Cursor = list_subjectBlocks.ElementsCursor;
 
             if (draggingSubject)
             {
@@ -848,6 +853,7 @@ namespace LAYER_PRESENTATION
                     ReplaceAndDisposeImage(pictureBox_formContentSnapshot, null);
 
                     this.Controls.Remove(pictureBox_formContentSnapshot);
+                    pictureBox_formContentSnapshot.Dispose();
 
                     if (settingFunMode) particleSystem = null;
                 }
@@ -1164,6 +1170,7 @@ namespace LAYER_PRESENTATION
                             subjectBlock.Dock = DockStyle.Fill;
                             subjectBlockPlaced = true;
                         }
+                        dialogWithReplaceSubjectBlock.Dispose();
                     }
                 }
             }
@@ -1577,8 +1584,8 @@ namespace LAYER_PRESENTATION
                 panelScreenshot.Dispose();
                 this.Controls.Remove(screenshotPanel);
                 screenshotPanel.Dispose();
-                dialogEditTimeBlock.Dispose();
             }
+            dialogEditTimeBlock.Dispose();
         }
 
         private void AdjustTimeBlocksUp(int modifiedIndex, TimeSpan adjustmentFactor)
@@ -2014,7 +2021,7 @@ namespace LAYER_PRESENTATION
 
                     float shadowDarken = 1f;
 
-                    screenshot = screenshot.AdjustBrightness(shadowDarken);
+                    using (Bitmap original = screenshot) screenshot = original.AdjustBrightness(shadowDarken);
 
                     pictureBoxShadowedScreenshot.Image = screenshot;
 
@@ -2374,6 +2381,17 @@ namespace LAYER_PRESENTATION
             {
                 CloseMenu();
 
+                // A file that cannot be read is reported, as the constructor does, and nothing opens.
+                try
+                {
+                    ScheduleDocument.Load(dialogOpen.FileName);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(Properties.Resources.str_scredule_file_corrupted, Properties.Resources.str_scredule, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
                 DialogOpenFilePreferences openingFilePreferences = new DialogOpenFilePreferences();
 
                 string openingFileName = Path.GetFileNameWithoutExtension(dialogOpen.FileName);
@@ -2397,7 +2415,7 @@ namespace LAYER_PRESENTATION
                                     this.SaveSchedule();
                                 }
 
-                                if (saveChangesDialogResult != DialogResult.Cancel)
+                                if (saveChangesDialogResult == DialogResult.No || changesSaved)
                                 {
                                     // Replacing ScheduleData and rerunning Load rebuilds this
                                     // window for the new file.
@@ -2425,9 +2443,8 @@ namespace LAYER_PRESENTATION
                             };
 
                             openedScheduleFile.Show();
+                            New_main_view.AddRecentFiles(dialogOpen.FileName);
                         }
-
-                        New_main_view.AddRecentFiles(dialogOpen.FileName);
                     }
                 }
                 else if (settingOpenFilePreferences == 1)
@@ -2441,7 +2458,7 @@ namespace LAYER_PRESENTATION
                             this.SaveSchedule();
                         }
 
-                        if (saveChangesDialogResult != DialogResult.Cancel)
+                        if (saveChangesDialogResult == DialogResult.No || changesSaved)
                         {
                             ScheduleData = ScheduleDocument.Load(dialogOpen.FileName);
                             this.FormScheduleEditor_Load(this, new EventArgs());

@@ -219,6 +219,9 @@ namespace LAYER_PRESENTATION
 
         private void dtg_recent_files_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double click on the column header (row -1) opens nothing.
+            if (e.RowIndex < 0)
+                return;
             // Row i matches ListFiles[i] only while the grid reflects the last GetRecentFiles
             // call. An index past the list gives an empty path, which File.Exists treats as
             // missing.

@@ -35,9 +35,9 @@ namespace LAYER_PRESENTATION
 
 			for (int i = 0; i < ParticlePool.Length; i++)
 			{
-				// The millisecond clock times the index is cast to int, so it wraps; index 0
-				// always gets seed 0.
-				int seed = (int)(i * DateTimeOffset.Now.ToUnixTimeMilliseconds());
+				// The millisecond clock times the index plus one is cast to int, so it wraps; no
+				// index gets a fixed seed.
+				int seed = (int)((i + 1) * DateTimeOffset.Now.ToUnixTimeMilliseconds());
 				Particle particle = new Particle();
 				InstantiateParticle(particle, seed);
 				ParticlePool[i] = particle;
@@ -86,7 +86,7 @@ namespace LAYER_PRESENTATION
 				}
 				else if(EndlessEmiting && Enabled)
 				{
-					InstantiateParticle(ParticlePool[i], (int)(i * DateTimeOffset.Now.ToUnixTimeMilliseconds()));
+					InstantiateParticle(ParticlePool[i], (int)((i + 1) * DateTimeOffset.Now.ToUnixTimeMilliseconds()));
 				}
 			}
 		}

@@ -19,8 +19,6 @@ namespace LAYER_PRESENTATION
         /// <param name="duration"> on screen duration mood for toast </param>
         public static void MakeToast(Form host, string title, string message, ToastDuration duration)
         {
-            host.IsMdiContainer = true;
-
             Form form_toast =
                 new Form
                 {
@@ -76,9 +74,9 @@ namespace LAYER_PRESENTATION
                 BackColor = SystemColors.Highlight
             };
             form_toast.Controls.Add(pnl);
-            // Brought to the front so the docked bar claims the left edge before the label docking
-            // fills the rest.
-            pnl.BringToFront();
+            // Sent to the back, as docking runs from the back, so the bar claims the left edge before
+            // the labels dock.
+            pnl.SendToBack();
 
             form_toast.Show();
 
