@@ -825,9 +825,8 @@ namespace LAYER_PRESENTATION
                         labelSnapshot.Dispose();
                         draggingBlockGraphics.ResetTransform();
 
-                        // The first tick replaces the panel snapshot of the mouse down.
-                        if (pictureBox_formContentSnapshot.Image != snapshotBuffer) ReplaceAndDisposeImage(pictureBox_formContentSnapshot, snapshotBuffer);
-                        else pictureBox_formContentSnapshot.Image = snapshotBuffer;
+                        // The first tick replaces and disposes the panel snapshot of the mouse down.
+                        ReplaceAndDisposeImage(pictureBox_formContentSnapshot, snapshotBuffer);
                     }
         }
 
@@ -2489,13 +2488,14 @@ namespace LAYER_PRESENTATION
 
         /// <summary>
         /// The picture box gets the new image before the old one is disposed, so it never paints a
-        /// disposed bitmap. Null is accepted as the new image.
+        /// disposed bitmap. Null is accepted as the new image, and the image it already shows is
+        /// kept.
         /// </summary>
         private void ReplaceAndDisposeImage(PictureBox pictureBox, Bitmap newImage)
         {
             var lastImage = pictureBox.Image;
             pictureBox.Image = newImage;
-            if (lastImage != null) lastImage.Dispose();
+            if (lastImage != null && lastImage != newImage) lastImage.Dispose();
         }
 
         private void GeneratePdf()
