@@ -73,14 +73,14 @@ namespace EasyTime.Tests
             Assert.Equal(new[] { "b.scredule", "a.scredule" }, new RecentDocsMethods().GetDocsListOrderedByTime().Select(d => d.name));
 
             Thread.Sleep(20);
-            int a = new RecentDocsMethods().GetIdByPath("/tmp/a.scredule").Id;
+            int a = new RecentDocsMethods().GetDocByPath("/tmp/a.scredule").Id;
             new RecentDocsMethods().UpdateMoment(a);
             Assert.Equal("a.scredule", new RecentDocsMethods().GetDocsListOrderedByTime()[0].name);
             Assert.True(new RecentDocsMethods().PathExist("/tmp/b.scredule"));
 
             new RecentDocsMethods().DeleteDoc(a);
             Assert.False(new RecentDocsMethods().PathExist("/tmp/a.scredule"));
-            Assert.Null(new RecentDocsMethods().GetIdByPath("/tmp/a.scredule"));
+            Assert.Null(new RecentDocsMethods().GetDocByPath("/tmp/a.scredule"));
         }
 
         [Fact]

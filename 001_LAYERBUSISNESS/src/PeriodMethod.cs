@@ -51,11 +51,6 @@ namespace LAYER_BUSISNESS
             if (temp == null)
                 return null;
 
-            GroupSet temp2 = new GroupSet();
-            {
-                temp2 = context.GroupSet.FirstOrDefault(x => x.Id == temp.GroupId);
-            };
-
             return temp;
         }
 

@@ -103,7 +103,7 @@ namespace LAYER_BUSISNESS
         /// <summary>
         /// Returns the whole row for the first matching path, or null when none matches.
         /// </summary>
-        public RecentDoc GetIdByPath(string path)
+        public RecentDoc GetDocByPath(string path)
         {
             return _context.RecentDocs.Where(x => x.path == path).FirstOrDefault();
         }

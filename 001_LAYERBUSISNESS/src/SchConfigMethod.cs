@@ -32,8 +32,8 @@ namespace LAYER_BUSISNESS
 
         public void DeleteConfig(int id)
         {
-            SchConfig recentDoc = _context.SchConfig.Find(id);
-            _context.SchConfig.Remove(recentDoc);
+            SchConfig config = _context.SchConfig.Find(id);
+            _context.SchConfig.Remove(config);
             _context.SaveChanges();
         }
 
@@ -43,9 +43,9 @@ namespace LAYER_BUSISNESS
         /// </summary>
         public void EditConfig(int id, string key, string value)
         {
-            SchConfig recentDoc = _context.SchConfig.Find(id);
-            recentDoc.key = key;
-            recentDoc.value = value;
+            SchConfig config = _context.SchConfig.Find(id);
+            config.key = key;
+            config.value = value;
             _context.SaveChanges();
         }
 
@@ -59,9 +59,9 @@ namespace LAYER_BUSISNESS
         /// </summary>
         public SchConfig GetConfigById(int id)
         {
-            SchConfig recentDoc = _context.SchConfig.Where(x => x.Id == id)
+            SchConfig config = _context.SchConfig.Where(x => x.Id == id)
                 .FirstOrDefault();
-            return recentDoc;
+            return config;
         }
     }
 }

@@ -40,7 +40,7 @@ namespace LAYER_DATES
             // Times go through Time.ToString as "HH:mm", which Time.Parse reads back.
             XElement scredule_schedule = new XElement("scredule-schedule",
                 new XAttribute("versionCode", CURRENT_VERSION_CODE),
-                new XAttribute("scheduleStartTime", scheduleData.TimeBlockList.SheduleStartTime),
+                new XAttribute("scheduleStartTime", scheduleData.TimeBlockList.ScheduleStartTime),
                 new XAttribute("defaultPeriodInterval", scheduleData.TimeBlockList.DefaultPeriodInterval));
             XElement window_properties = new XElement("window-properties", new XAttribute("xPosition", scheduleData.WindowLocation.X), new XAttribute("yPosition", scheduleData.WindowLocation.Y), new XAttribute("isFullscreen", scheduleData.Fullscreen));
 
@@ -170,14 +170,14 @@ namespace LAYER_DATES
             XElement subjectsNode = document.Element("subjects");
             // Groups are loaded first so each subject can resolve its CustomGroupSet; with no
             // matching id it stays null.
-            foreach (XElement _subjectsNode in subjectsNode.Descendants())
+            foreach (XElement subjectNode in subjectsNode.Descendants())
             {
                 scheduleData.SubjectList.Add(new PeriodSet()
                 {
-                    Id = (int)_subjectsNode.Attribute("id"),
-                    name = (string)_subjectsNode.Attribute("name"),
-                    GroupId = (int)_subjectsNode.Attribute("groupId"),
-                    CustomGroupSet = scheduleData.GroupList.Find(e => e.Id == (int)_subjectsNode.Attribute("groupId"))
+                    Id = (int)subjectNode.Attribute("id"),
+                    name = (string)subjectNode.Attribute("name"),
+                    GroupId = (int)subjectNode.Attribute("groupId"),
+                    CustomGroupSet = scheduleData.GroupList.Find(e => e.Id == (int)subjectNode.Attribute("groupId"))
                 });
             }
 

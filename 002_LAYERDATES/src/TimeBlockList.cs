@@ -55,7 +55,7 @@ namespace LAYER_DATES
         /// <summary>
         /// Automatically created when TimeBlockList is Created. Sets the initial start time for the schedule
         /// </summary>
-        public Time SheduleStartTime { get; set; } = new Time(7, 00);
+        public Time ScheduleStartTime { get; set; } = new Time(7, 00);
         /// <summary>
         /// Interval to be used whenever a new TimeBlock on the schedule is created. If not changed, it will have a minimum of one hour.
         /// </summary>
@@ -69,7 +69,7 @@ namespace LAYER_DATES
         public TimeBlockList(Time scheduleStartTime, Time defaultPeriodInterval)
         {
             // The list starts empty; the first AddBlock() starts at scheduleStartTime.
-            SheduleStartTime = scheduleStartTime;
+            ScheduleStartTime = scheduleStartTime;
             DefaultPeriodInterval = defaultPeriodInterval;
             items = new List<TimeBlock>();
         }
@@ -106,7 +106,7 @@ namespace LAYER_DATES
                 else items.Add(new TimeBlock(lastItem.EndTime, lastItem.EndTime + periodInterval));
             }
             else
-                items.Add(new TimeBlock(SheduleStartTime, SheduleStartTime + periodInterval));
+                items.Add(new TimeBlock(ScheduleStartTime, ScheduleStartTime + periodInterval));
             return true;
         }
 

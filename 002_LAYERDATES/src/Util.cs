@@ -26,14 +26,13 @@ namespace LAYER_DATES
         /// <returns>A new Bitmap that has been adjusted accordingly</returns>
         public static Bitmap AdjustBrightness(this Bitmap image, float brightness)
         {
-            float bValue = brightness;
             // Scales R, G and B by brightness and leaves alpha: 1 keeps the image, 0.5 halves each
             // channel, 0 gives black.
             ColorMatrix colorMatrix = new ColorMatrix( new[]
                     {
-                      new[] {bValue, 0, 0, 0, 0},
-                      new[] {0, bValue, 0, 0, 0},
-                      new[] {0, 0, bValue, 0, 0},
+                      new[] {brightness, 0, 0, 0, 0},
+                      new[] {0, brightness, 0, 0, 0},
+                      new[] {0, 0, brightness, 0, 0},
                       new[] {0, 0, 0, 1f, 0},
                       new float[] {0, 0, 0, 0, 1}
                     });

@@ -207,7 +207,7 @@ namespace LAYER_PRESENTATION
             string path = path_validate;
             if (_recentDocRopository.PathExist(path))
             {
-                int id = Convert.ToInt32(_recentDocRopository.GetIdByPath(path).Id);
+                int id = Convert.ToInt32(_recentDocRopository.GetDocByPath(path).Id);
                 _recentDocRopository.UpdateMoment(id);
             }
             else
@@ -231,7 +231,7 @@ namespace LAYER_PRESENTATION
             {
                 MessageBox.Show(Properties.Resources.str_file_not_found_msg);
                 // An entry whose file no longer exists is removed from the recent list.
-                RecentDoc _lastRecentDoc = new RecentDocsMethods().GetIdByPath(path);
+                RecentDoc _lastRecentDoc = new RecentDocsMethods().GetDocByPath(path);
                 new RecentDocsMethods().DeleteDoc(_lastRecentDoc.Id);
                 GetRecentFiles();
             }

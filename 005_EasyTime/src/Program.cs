@@ -40,7 +40,7 @@ namespace EasyTime
                     var extension = Path.GetExtension(filePath);
                     // The comparison is exact and case-sensitive, so ".SCREDULE" gets the
                     // unsupported-file message.
-                    if (extension == ".scredule")
+                    if (extension == ScheduleDocument.FILE_EXTENSION)
                     {
                         var form = new FormScheduleEditor(filePath);
                         // The splash screen closes only after the editor is built, so loading the
