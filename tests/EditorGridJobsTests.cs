@@ -203,7 +203,7 @@ namespace EasyTime.Tests
         [InlineData("0", "08:00 - 09:00")]
         public void EditingATimeBlockShiftsTheNextOnesOnlyWithCascading(string cascading, string next)
         {
-            var editor = Editor((6, Interface_Settings.CascadingWeather, cascading));
+            var editor = Editor((6, Interface_Settings.AutoAdjustTimeblocks, cascading));
             Ui.Click(editor, "btn_AddRow");
             var first = Grid(editor).GetControlFromPosition(0, 0);
 

@@ -25,7 +25,7 @@ namespace EasyTime.Tests
                 Assert.Equal("07:00", Ui.Find<DateTimePicker>(form, "picker_TimeDefault").Value.ToString("HH:mm"));
                 Assert.True(Ui.Find<CheckBox>(form, "check_Friday").Checked);
                 Assert.False(Ui.Find<CheckBox>(form, "check_Saturday").Checked);
-                Assert.True(Ui.Find<CheckBox>(form, "check_CascadingWeather").Checked);
+                Assert.True(Ui.Find<CheckBox>(form, "check_AutoAdjustTimeblocks").Checked);
 
                 Ui.Find<CheckBox>(form, "check_Monday").Checked = false;
                 Ui.Find<CheckBox>(form, "check_Saturday").Checked = true;

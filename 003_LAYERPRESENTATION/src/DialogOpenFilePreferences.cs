@@ -44,7 +44,7 @@ namespace LAYER_PRESENTATION
             if (check_ShowDialog.Checked)
             {
                 //Save prefference
-                new SchConfigMethod().EditConfig(1, Interface_Settings.NewScheduleOpenin, 1.ToString());
+                new SchConfigMethod().EditConfig(1, Interface_Settings.NewScheduleOpenin, ((int)OpeningPreferences.SAME_WINDOW).ToString());
             }
 
             Close();
@@ -58,7 +58,7 @@ namespace LAYER_PRESENTATION
             if (check_ShowDialog.Checked)
             {
                 //Save prefference
-                new SchConfigMethod().EditConfig(1, Interface_Settings.NewScheduleOpenin, 2.ToString());
+                new SchConfigMethod().EditConfig(1, Interface_Settings.NewScheduleOpenin, ((int)OpeningPreferences.NEW_WINDOW).ToString());
             }
             Close();
         }

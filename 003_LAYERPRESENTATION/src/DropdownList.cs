@@ -70,8 +70,8 @@ namespace LAYER_PRESENTATION
         /// Add a new group header in the dropdown's main view
         /// </summary>
         /// <param name="groupName">The group's name</param>
-        /// <param name="elementColor"> The group's color</param>
-        public void AddNewGroup(string groupName, Color elementColor)
+        /// <param name="headerColor"> The group's color</param>
+        public void AddNewGroup(string groupName, Color headerColor)
         {
             //Initialize group header holding panel 
             FlowLayoutPanel groupContainer = new FlowLayoutPanel
@@ -82,7 +82,7 @@ namespace LAYER_PRESENTATION
                 MaximumSize = new Size(this.Width, ElementsHeight)
             };
 
-            GroupProperties groupProperties = new GroupProperties(elementColor);
+            GroupProperties groupProperties = new GroupProperties(headerColor);
 
             //Initialize group header button appereance
             Button dropdownHeader = new Button

@@ -43,7 +43,7 @@ namespace LAYER_PRESENTATION
 
         private bool windowHasBeenAlreadyOpened;
 
-        private int lx, ly, sw, sh;
+        private int restoreX, restoreY, restoreWidth, restoreHeight;
         private bool maximized;
 
         private string draggingSubjectControlName = "draggingSubjectBlock";
@@ -52,7 +52,7 @@ namespace LAYER_PRESENTATION
         private Point draggingSubjectElementIndexes = new Point(-1, -1);
 
         private string pictureBox_formContentSnapshotName = "pictureBox_formContentSnapshot";
-        private string picBx_formContentShadowedSnapshotName = "pictureBox_formContentShadowedSnapshot";
+        private string pictureBox_formContentShadowedSnapshotName = "pictureBox_formContentShadowedSnapshot";
 
         private PictureBox pictureBox_formContentSnapshot;
         private Bitmap snapshotBuffer;
@@ -98,8 +98,7 @@ namespace LAYER_PRESENTATION
             {
                 try
                 {
-                    ScheduleInstance schedule = ScheduleDocument.Load(schedulefilePath);
-                    this.ScheduleData = schedule;
+                    this.ScheduleData = ScheduleDocument.Load(schedulefilePath);
                 }
                 catch (Exception)
                 {
@@ -133,7 +132,7 @@ namespace LAYER_PRESENTATION
             settingOpenFilePreferences = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.NewScheduleOpenin);
             settingTimeFormat = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.TimeFormat) == 1 ? TimeFormat.Hours24 : TimeFormat.Hours12;
             settingEnhancedGraphics = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.EnhancedGraphics) == 1;
-            settingAutoAdjustTimeblocks = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.CascadingWeather) == 1;
+            settingAutoAdjustTimeblocks = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.AutoAdjustTimeblocks) == 1;
         }
 
         /// <summary>
@@ -149,7 +148,7 @@ namespace LAYER_PRESENTATION
                  *      
                  * WHEN FORM IS CREATED, THIS EVENT IS EXECUTED
                  * BUT THE WINDOW IS NOT ACTUALLY VISIBLE (CONTROLS LAYOUT AND SIZE ISN'T UPDATED)
-                 * SO I DO THIS ABSURD WINDESTATE SWITCH TO FULLY BUILD THE WINDOW SIZE AND SHOW IT
+                 * SO I DO THIS ABSURD WINDOWSTATE SWITCH TO FULLY BUILD THE WINDOW SIZE AND SHOW IT
                 */
                 this.WindowState = FormWindowState.Minimized;
                 this.WindowState = FormWindowState.Normal;
@@ -174,7 +173,7 @@ namespace LAYER_PRESENTATION
             table_Schedule.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 35f));
 
             // Sets the first grid row to 40 px.
-            table_Schedule.RowStyles[0].Height = 40f;
+            table_Schedule.RowStyles[0].Height = ROW_STYLE_HEIGHT;
 
             list_subjectBlocks.ElementsCursor = new Cursor(Properties.Resources.hand_pick.Handle);
             list_subjectBlocks.SingleExpand = configHelper.GetConfigCastedValueByKey<int>(Interface_Settings.GroupSingleExpand) == 1;
@@ -190,8 +189,8 @@ namespace LAYER_PRESENTATION
             GroupMethod groupMethod = new GroupMethod();
             PeriodMethod subjectMethod = new PeriodMethod();
 
-            // To check when the file is an import (if it has pairs unmatching subject-group)
-            List<dynamic> GROUP_PREVIOUS_ID_PAIRS = null;
+            // Maps the file's subject ids to the current ids, when the file is an import
+            List<dynamic> subjectIdPairs = null;
 
             /*
              *      CREATE A NEW SCHEDULE
@@ -299,7 +298,7 @@ namespace LAYER_PRESENTATION
                 subjectList_current.Sort((e1, e2) => e1.Id.CompareTo(e2.Id));
                 int subjectList_currentNextId = subjectList_current.Count > 0 ? subjectList_current[subjectList_current.Count - 1].Id + 1 : 1;
 
-                GROUP_PREVIOUS_ID_PAIRS = new List<dynamic>();
+                subjectIdPairs = new List<dynamic>();
                 var duplicatedSubjects = new List<model.PeriodSet>();
 
                 foreach (var subject in ScheduleData.SubjectList)
@@ -323,12 +322,12 @@ namespace LAYER_PRESENTATION
                     // the file's list. The others get fresh ids after the current highest.
                     if (identicalIndex != -1)
                     {
-                        GROUP_PREVIOUS_ID_PAIRS.Add(new { previousId = subject.Id, newId = subjectList_current[identicalIndex].Id });
+                        subjectIdPairs.Add(new { previousId = subject.Id, newId = subjectList_current[identicalIndex].Id });
                         duplicatedSubjects.Add(subject);
                         continue;
                     }
 
-                    GROUP_PREVIOUS_ID_PAIRS.Add(new { previousId = subject.Id, newId = subjectList_currentNextId });
+                    subjectIdPairs.Add(new { previousId = subject.Id, newId = subjectList_currentNextId });
                     subject.Id = subjectList_currentNextId++;
                 }
 
@@ -372,7 +371,7 @@ namespace LAYER_PRESENTATION
                     {
                         // Only subject ids from an opened file are remapped. For a new schedule
                         // the pair list is still null and the ids are used as stored.
-                        var pair = GROUP_PREVIOUS_ID_PAIRS?.Find(element => element.previousId == ScheduleData.TableData[tableDataIndex]);
+                        var pair = subjectIdPairs?.Find(element => element.previousId == ScheduleData.TableData[tableDataIndex]);
                         if (pair != null)
                             ScheduleData.TableData[tableDataIndex] = pair.newId;
 
@@ -417,7 +416,7 @@ namespace LAYER_PRESENTATION
 
             // The shadow snapshot exists only while the menu is open with enhanced graphics. It is
             // re-shot at the new size and darkened to 0.4, and this is skipped while minimized.
-            var controls = this.Controls.Find(picBx_formContentShadowedSnapshotName, true);
+            var controls = this.Controls.Find(pictureBox_formContentShadowedSnapshotName, true);
             if (controls.Length != 0)
                 if (controls[0] is PictureBox screenshot && this.WindowState != FormWindowState.Minimized)
                 {
@@ -431,7 +430,7 @@ namespace LAYER_PRESENTATION
                 }
         }
 
-        private void pictureBox_Minimize_Click(object sender, EventArgs e)
+        private void btn_Minimize_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
@@ -442,11 +441,11 @@ namespace LAYER_PRESENTATION
         /// </summary>
         private void MaximizeWindow()
         {
-            lx = this.Location.X;
-            ly = this.Location.Y;
+            restoreX = this.Location.X;
+            restoreY = this.Location.Y;
 
-            sw = this.Size.Width;
-            sh = this.Size.Height;
+            restoreWidth = this.Size.Width;
+            restoreHeight = this.Size.Height;
 
             this.Size = Screen.PrimaryScreen.WorkingArea.Size;
             this.Location = Screen.PrimaryScreen.WorkingArea.Location;
@@ -460,8 +459,8 @@ namespace LAYER_PRESENTATION
 
         private void RestoreWindow()
         {
-            this.Size = new Size(sw, sh);
-            this.Location = new Point(lx, ly);
+            this.Size = new Size(restoreWidth, restoreHeight);
+            this.Location = new Point(restoreX, restoreY);
 
             toolTip.SetToolTip(btn_MaxNormal, Properties.Resources.str_maximize);
             btn_MaxNormal.Image = Properties.Resources.maximize_arrow_32;
@@ -470,7 +469,7 @@ namespace LAYER_PRESENTATION
             ScheduleData.Fullscreen = maximized;
         }
 
-        private void pictureBox_MaxNormal_Click(object sender, EventArgs e)
+        private void btn_MaxNormal_Click(object sender, EventArgs e)
         {
             if (!maximized)
             {
@@ -505,7 +504,7 @@ namespace LAYER_PRESENTATION
                 this.RestoreWindow();
         }
 
-        private void pictureBox_Close_Click(object sender, EventArgs e)
+        private void btn_Close_Click(object sender, EventArgs e)
         {
             // Yes saves and closes once saved, No closes without saving, and Cancel or a cancelled
             // save keeps the window.
@@ -582,7 +581,7 @@ namespace LAYER_PRESENTATION
 
             if (e.Control)
                 if (e.KeyCode == (settingLanguage == LAYER_DATES.Language.Spanish ? Keys.S : Keys.E))
-                    this.pictureBox_Close_Click(null, null);
+                    this.btn_Close_Click(null, null);
         }
 
         /*-------------------------------------*/
@@ -594,13 +593,11 @@ namespace LAYER_PRESENTATION
         {
             Control currentBlock = sender as Control;
 
-            Cursor draggingBlockCursor = new Cursor((settingFunMode) ?
+            currentBlock.Cursor = new Cursor((settingFunMode) ?
                 (new Random().Next(2) == 0) ?
                 Properties.Resources.dog_cursor.Handle :
                 Properties.Resources.cat_cursor.Handle
                 : Properties.Resources.hand_hold.Handle);
-
-            currentBlock.Cursor = draggingBlockCursor;
 
             // Floats over the whole form. Its position adds the Left and Top of every container
             // between the form and the list element, so it starts exactly over the element.
@@ -693,11 +690,11 @@ namespace LAYER_PRESENTATION
                 if (settingFunMode)
                 {
                     particleSystem.Enabled = draggingLabel.Left != newLocationX && draggingLabel.Top != newLocationY;
-                    particleSystem.EmissionPoint = new Rectangle(
-                        newLocationX + draggingLabel.Width / 2 - particleSystem.EmissionPoint.Width / 2,
+                    particleSystem.EmissionArea = new Rectangle(
+                        newLocationX + draggingLabel.Width / 2 - particleSystem.EmissionArea.Width / 2,
                         newLocationY - panel_FormContent.Top,
-                        particleSystem.EmissionPoint.Width,
-                        particleSystem.EmissionPoint.Height);
+                        particleSystem.EmissionArea.Width,
+                        particleSystem.EmissionArea.Height);
                 }
 
                 draggingLabel.Left = newLocationX;
@@ -752,16 +749,16 @@ namespace LAYER_PRESENTATION
                             lastHighlightedHeader = headerColumn;
                         }
 
-                        var table = table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, mouseHoverIndexes.Y);
-                        var category = ScheduleData.SpecialRows.FindIndex(element => element.RowIndex == mouseHoverIndexes.Y) != -1;
+                        var timeBlockLabel = table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, mouseHoverIndexes.Y);
+                        var isSpecialRow = ScheduleData.SpecialRows.FindIndex(element => element.RowIndex == mouseHoverIndexes.Y) != -1;
                         {
-                            if (lastHighlightedTimeBlock != table && table != null)
+                            if (lastHighlightedTimeBlock != timeBlockLabel && timeBlockLabel != null)
                             {
 
                                 // Special rows highlight in red, other time blocks in the system
                                 // highlight color.
-                                table.BackColor = category ? Color.FromArgb(210, 31, 60) : SystemColors.Highlight;
-                                table.ForeColor = Color.White;
+                                timeBlockLabel.BackColor = isSpecialRow ? Color.FromArgb(210, 31, 60) : SystemColors.Highlight;
+                                timeBlockLabel.ForeColor = Color.White;
 
                                 if (lastHighlightedTimeBlock != null)
                                 {
@@ -771,14 +768,14 @@ namespace LAYER_PRESENTATION
                                     lastHighlightedTimeBlock.ForeColor = Color.FromArgb(59, 68, 75);
                                 }
 
-                                lastHighlightedTimeBlock = table;
+                                lastHighlightedTimeBlock = timeBlockLabel;
 
                                 return;
                             }
                         }
 
                         // Within the highlighted time block the header just set stays.
-                        if (table == null) ClearHeaderHighlight();
+                        if (timeBlockLabel == null) ClearHeaderHighlight();
                         return;
                     }
 
@@ -1029,17 +1026,17 @@ namespace LAYER_PRESENTATION
             if (subjectBlockLocation.X >= COLUMN_DAYS_START && subjectBlockLocation.X < table_ScheduleHeader.ColumnCount &&
                 subjectBlockLocation.Y >= 0 && subjectBlockLocation.Y < table_Schedule.RowCount - 1)
             {
-                var findSpecial = ScheduleData.SpecialRows.FindIndex(e => e.RowIndex == subjectBlockLocation.Y);
+                var specialRowIndex = ScheduleData.SpecialRows.FindIndex(e => e.RowIndex == subjectBlockLocation.Y);
 
                 // Special rows never take subject blocks, so a drop on one is rejected.
-                if (findSpecial == -1)
+                if (specialRowIndex == -1)
                 {
                     var timeBlock = ScheduleData.TimeBlockList.GetTimeBlockAt(subjectBlockLocation.Y);
 
-                    //  Row (inside table) where time block begins
-                    int timeBlockStartRow = ScheduleData.TimeBlockList.GetRowIndexInsideBlock(subjectBlockLocation.Y);
+                    //  Offset of the row inside its time block
+                    int rowOffsetInBlock = ScheduleData.TimeBlockList.GetRowIndexInsideBlock(subjectBlockLocation.Y);
                     //  Row index in table where time block begins | Minimum Row To Start Placing The Block
-                    int timeBlockStartRowIndex = subjectBlockLocation.Y - timeBlockStartRow;
+                    int timeBlockStartRowIndex = subjectBlockLocation.Y - rowOffsetInBlock;
 
                     //  Row in table where time block ends
                     int timeBlockEndRow = ScheduleData.TimeBlockList.GetTimeBlockLastRow(subjectBlockLocation.Y);
@@ -1047,8 +1044,8 @@ namespace LAYER_PRESENTATION
                     //  Desired row to place the subject block
                     int timeBlockDesiredRow = -1;
 
-                    //  List used to register groups of subjects within time block, for sorting subject into group alphabetically (just for visual reasons)
-                    var reverseList = new List<int>();
+                    //  Group indexes of the grade rows already in this time block, sorted to keep rows in group order
+                    var blockGroupIndexes = new List<int>();
 
                     // Each row of the block has at most one grade label. This pass finds the row
                     // this grade already uses and also collects, in row order, the group indexes
@@ -1059,7 +1056,7 @@ namespace LAYER_PRESENTATION
                         {
                             if ((int)l.Tag == draggingSubjectElementIndexes.X) timeBlockDesiredRow = i;
 
-                            reverseList.Add((int)l.Tag);
+                            blockGroupIndexes.Add((int)l.Tag);
                         }
                     }
 
@@ -1082,19 +1079,19 @@ namespace LAYER_PRESENTATION
 
                         // A block with no grades still owns one empty row, so the first grade
                         // takes that row without growing the block.
-                        if (reverseList.Count == 0)
+                        if (blockGroupIndexes.Count == 0)
                         {
                             timeBlockDesiredRow = timeBlockStartRowIndex;
                         }
                         else
                         {
-                            reverseList.Add(draggingSubjectElementIndexes.X);
-                            reverseList.Sort();
+                            blockGroupIndexes.Add(draggingSubjectElementIndexes.X);
+                            blockGroupIndexes.Sort();
 
                             // Rows stay sorted by group index. With groups 0 and 3 in rows start
                             // and start+1, adding group 2 sorts to [0, 2, 3]. Group 2 takes row
                             // start+1 and group 3 is pushed to start+2.
-                            timeBlockDesiredRow = timeBlockStartRowIndex + reverseList.IndexOf(draggingSubjectElementIndexes.X);
+                            timeBlockDesiredRow = timeBlockStartRowIndex + blockGroupIndexes.IndexOf(draggingSubjectElementIndexes.X);
 
                             // When loading a file, each block's saved RowSpan was already laid out
                             // by AddTimeBlockLabel. The block therefore grows only on interactive
@@ -1207,16 +1204,16 @@ namespace LAYER_PRESENTATION
                 selectedSubjectBlock = null;
 
                 // The row keeps its grade label while any day column in it still holds a block.
-                bool timeblockExhausted = true;
+                bool rowIsEmpty = true;
 
                 for (int day = COLUMN_DAYS_START; day < this.table_Schedule.ColumnCount; day++)
                     if (this.table_Schedule.GetControlFromPosition(day, selectedBlockRowIndex) != null)
                     {
-                        timeblockExhausted = false;
+                        rowIsEmpty = false;
                         break;
                     }
 
-                if (timeblockExhausted)
+                if (rowIsEmpty)
                 {
                     Control groupsHeader = this.table_Schedule.GetControlFromPosition(COLUMN_GRADES_HEADERS, selectedBlockRowIndex);
                     this.table_Schedule.Controls.Remove(groupsHeader);
@@ -1235,7 +1232,7 @@ namespace LAYER_PRESENTATION
                         int timeBlockLastRow = ScheduleData.TimeBlockList.GetTimeBlockLastRow(selectedBlockRowIndex);
 
                         DisplaceRowsUp(selectedBlockRowIndex);
-                        DisplaceTimeBlocksUpTo(timeBlockLastRow);
+                        DisplaceTimeBlocksUp(timeBlockLastRow);
 
                         timeBlock.RowSpan -= 1;
                         // The last row style goes with the row count, keeping the spare row at the
@@ -1293,8 +1290,8 @@ namespace LAYER_PRESENTATION
             // Runs bottom-up so each label moves into a row that has already been vacated.
             while (currentRow >= rowIndex)
             {
-                int timeBlockIndex = this.ScheduleData.TimeBlockList.GetRowIndexInsideBlock(currentRow);
-                int timeBlockStartRow = currentRow - timeBlockIndex;
+                int rowOffsetInBlock = this.ScheduleData.TimeBlockList.GetRowIndexInsideBlock(currentRow);
+                int timeBlockStartRow = currentRow - rowOffsetInBlock;
 
                 int specialRowIndex = ScheduleData.SpecialRows.FindIndex(e => e.RowIndex == currentRow);
 
@@ -1319,7 +1316,7 @@ namespace LAYER_PRESENTATION
         /// Moves each time block label from rowIndex down one row up, jumping past each block's
         /// rows. The rows between must already be free, which DisplaceRowsUp provides.
         /// </summary>
-        private void DisplaceTimeBlocksUpTo(int rowIndex)
+        private void DisplaceTimeBlocksUp(int rowIndex)
         {
             if (rowIndex >= 0 && rowIndex < this.table_Schedule.RowStyles.Count - 1)
             {
@@ -1376,9 +1373,9 @@ namespace LAYER_PRESENTATION
         private void DisplaceCellsBelowWithinTimeBlock(Point newBlockPosition)
         {
             TimeBlock timeBlockModel = this.ScheduleData.TimeBlockList.GetTimeBlockAt(newBlockPosition.Y);
-            int timeBlockIndex = this.ScheduleData.TimeBlockList.GetRowIndexInsideBlock(newBlockPosition.Y);
+            int rowOffsetInBlock = this.ScheduleData.TimeBlockList.GetRowIndexInsideBlock(newBlockPosition.Y);
 
-            for (int r = newBlockPosition.Y - timeBlockIndex + timeBlockModel.RowSpan - 2; r >= newBlockPosition.Y; r--)
+            for (int r = newBlockPosition.Y - rowOffsetInBlock + timeBlockModel.RowSpan - 2; r >= newBlockPosition.Y; r--)
                 if (this.table_Schedule.GetControlFromPosition(newBlockPosition.X, r) is Control control)
                     this.table_Schedule.SetRow(control, r + 1);
         }
@@ -1509,7 +1506,7 @@ namespace LAYER_PRESENTATION
                     clickedTimeBlockRow.Right - (this.menu_TimeBlocks.Width / 3),
                     clickedTimeBlockRow.Bottom - (this.menu_TimeBlocks.Height / 3));
 
-                this.selectedTimeBlock = sender as Label;
+                this.selectedTimeBlock = clickedTimeBlockRow;
             }
         }
 
@@ -1612,8 +1609,8 @@ namespace LAYER_PRESENTATION
         {
             TimeBlock timeblock = ScheduleData.TimeBlockList.Get(timeBlockIndex);
 
-            // If time span of timeblock will be bigger or smaller.
-            TimeSpan actualTimeBlockSpan = newStartTime.ToDateTime() - timeblock.StartTime.ToDateTime();
+            // How far the start time moves
+            TimeSpan startTimeDisplace = newStartTime.ToDateTime() - timeblock.StartTime.ToDateTime();
 
             // If the end point of timeblock times will be displaced
             TimeSpan endTimeblockTimeDisplace = newEndTime.ToDateTime() - timeblock.EndTime.ToDateTime();
@@ -1631,10 +1628,10 @@ namespace LAYER_PRESENTATION
                 {
                     TimeBlock adjustingTimeBlock = ScheduleData.TimeBlockList.Get(i);
 
-                    DateTime adjustedEndTime = adjustingTimeBlock.EndTime.ToDateTime() + actualTimeBlockSpan;
+                    DateTime adjustedEndTime = adjustingTimeBlock.EndTime.ToDateTime() + startTimeDisplace;
                     adjustingTimeBlock.EndTime = Time.Parse(adjustedEndTime);
 
-                    DateTime adjustedStartTime = adjustingTimeBlock.StartTime.ToDateTime() + actualTimeBlockSpan;
+                    DateTime adjustedStartTime = adjustingTimeBlock.StartTime.ToDateTime() + startTimeDisplace;
                     adjustingTimeBlock.StartTime = Time.Parse(adjustedStartTime);
                 }
 
@@ -1758,8 +1755,8 @@ namespace LAYER_PRESENTATION
 
                     if (timeBlockIsEmpty)
                     {
-                        Control selectedTimeBlock = this.table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, this.table_Schedule.RowCount - 2);
-                        this.table_Schedule.Controls.Remove(selectedTimeBlock);
+                        Control tableTimeBlock = this.table_Schedule.GetControlFromPosition(COLUMN_TIMEBLOCKS, this.table_Schedule.RowCount - 2);
+                        this.table_Schedule.Controls.Remove(tableTimeBlock);
                         this.RemoveLastTableRows();
                         this.ScheduleData.TimeBlockList.RemoveBlock(this.ScheduleData.TimeBlockList.LastIndex);
                     }
@@ -1900,7 +1897,7 @@ namespace LAYER_PRESENTATION
                 this.selectedSpecialRow = null;
 
                 this.DisplaceRowsUp(specialRowIndex);
-                this.DisplaceTimeBlocksUpTo(specialRowIndex);
+                this.DisplaceTimeBlocksUp(specialRowIndex);
 
                 // This lookup still sees the old model, so the row resolves to the special row's
                 // own block.
@@ -1933,7 +1930,7 @@ namespace LAYER_PRESENTATION
         /*-------------------------------------*/
 
         /*
-         *      SEARCH TEXBOX METHODS
+         *      SEARCH TEXTBOX METHODS
          */
 
         private void textBox_searchSubjects_Enter(object sender, EventArgs e)
@@ -1995,14 +1992,14 @@ namespace LAYER_PRESENTATION
                     timer.Interval = 16;
 
                     // The step shrinks by 10 px each tick: 100, 90, ... 10, then stays at 10 px
-                    // once speedDecreasement reaches 1. The first ten ticks cover 550 px.
-                    int movementSpeed = 100, speedDecreasement = 10;
+                    // once speedDivisor reaches 1. The first ten ticks cover 550 px.
+                    int movementSpeed = 100, speedDivisor = 10;
 
                     // Named so that SizeChanged, CloseMenu and the export dialog can find it.
                     // Clicking it closes the menu.
                     PictureBox pictureBoxShadowedScreenshot = new PictureBox
                     {
-                        Name = picBx_formContentShadowedSnapshotName,
+                        Name = pictureBox_formContentShadowedSnapshotName,
                         Top = panel_FormContent.Top,
                         Left = panel_FormContent.Left,
                         Width = panel_FormContent.Width,
@@ -2030,12 +2027,12 @@ namespace LAYER_PRESENTATION
 
                     timer.Tick += (ts, te) =>
                     {
-                        int leftDesp = panel_FormMenu.Left + movementSpeed;
+                        int newLeft = panel_FormMenu.Left + movementSpeed;
 
-                        if (speedDecreasement > 1)
+                        if (speedDivisor > 1)
                         {
-                            movementSpeed -= movementSpeed / speedDecreasement;
-                            speedDecreasement--;
+                            movementSpeed -= movementSpeed / speedDivisor;
+                            speedDivisor--;
                         }
 
                         // Each step darkens the image already darkened by the step before, applied
@@ -2047,16 +2044,16 @@ namespace LAYER_PRESENTATION
                         }
 
                         // The slide ends at left 0.
-                        if (leftDesp >= 0)
+                        if (newLeft >= 0)
                         {
-                            leftDesp = 0;
+                            newLeft = 0;
                             timer.Stop();
                             menuOpened = true;
                             onMenuTransition = false;
                             timer.Dispose();
                         }
 
-                        panel_FormMenu.Left = leftDesp;
+                        panel_FormMenu.Left = newLeft;
                     };
 
                     timer.Start();
@@ -2083,20 +2080,20 @@ namespace LAYER_PRESENTATION
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                     timer.Interval = 16;
 
-                    int movementSpeed = 100, speedDecreasement = 10;
+                    int movementSpeed = 100, speedDivisor = 10;
 
                     // The shadow picture exists here because the menu was opened with the same
                     // enhanced setting.
-                    float shadowLighten = 0.5f; PictureBox picBxShadowedScreenshot = this.Controls.Find(picBx_formContentShadowedSnapshotName, true)[0] as PictureBox;
+                    float shadowLighten = 0.5f; PictureBox picBxShadowedScreenshot = this.Controls.Find(pictureBox_formContentShadowedSnapshotName, true)[0] as PictureBox;
 
                     timer.Tick += (ts, te) =>
                     {
                         panel_FormMenu.Left -= movementSpeed;
 
-                        if (speedDecreasement > 1)
+                        if (speedDivisor > 1)
                         {
-                            movementSpeed -= movementSpeed / speedDecreasement;
-                            speedDecreasement--;
+                            movementSpeed -= movementSpeed / speedDivisor;
+                            speedDivisor--;
                         }
 
                         // Brightens twice, at 0.8 and then 1.1, and then stops.
@@ -2159,7 +2156,7 @@ namespace LAYER_PRESENTATION
                 // image as a backdrop for the modeless dialog.
                 if (settingEnhancedGraphics)
                 {
-                    PictureBox shadowedFormContentScreenshot = this.Controls.Find(picBx_formContentShadowedSnapshotName, true)[0] as PictureBox;
+                    PictureBox shadowedFormContentScreenshot = this.Controls.Find(pictureBox_formContentShadowedSnapshotName, true)[0] as PictureBox;
 
                     panelScreenshot = new PictureBox();
                     panelScreenshot.Size = new Size(this.Width, this.Height);
@@ -2393,13 +2390,11 @@ namespace LAYER_PRESENTATION
 
                 DialogOpenFilePreferences openingFilePreferences = new DialogOpenFilePreferences();
 
-                string openingFileName = Path.GetFileNameWithoutExtension(dialogOpen.FileName);
-
-                openingFilePreferences.DialogTitle = Properties.Resources.str_open + " '" + openingFileName + "'";
+                openingFilePreferences.DialogTitle = Properties.Resources.str_open + " '" + Path.GetFileNameWithoutExtension(dialogOpen.FileName) + "'";
 
                 // A preference of 3 asks each time, 1 opens in this window, and any other value
                 // opens a new window.
-                if (settingOpenFilePreferences == 3)
+                if (settingOpenFilePreferences == (int)OpeningPreferences.ASK_ALWAYS)
                 {
                     if (openingFilePreferences.ShowDialog() == DialogResult.OK)
                     {
@@ -2446,7 +2441,7 @@ namespace LAYER_PRESENTATION
                         }
                     }
                 }
-                else if (settingOpenFilePreferences == 1)
+                else if (settingOpenFilePreferences == (int)OpeningPreferences.SAME_WINDOW)
                 {
                     if (!changesSaved)
                     {
@@ -2500,24 +2495,24 @@ namespace LAYER_PRESENTATION
 
         private void GeneratePdf()
         {
-            SaveFileDialog printDialog = new SaveFileDialog()
+            SaveFileDialog dialogSave = new SaveFileDialog()
             {
                 Title = Properties.Resources.str_save_pdf_as,
                 FileName = label_scheduleTitle.Text,
                 Filter = Properties.Resources.str_pdf_file + " (*.pdf)| *.pdf"
             };
 
-            if (printDialog.ShowDialog() == DialogResult.OK)
+            if (dialogSave.ShowDialog() == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor;
 
                 // TableData is refreshed from the grid before the writer reads ScheduleData.
                 InitTableData();
-                PDF_CORE.PdfScheduleWriter.CreatePdf(printDialog.FileName, PDF_CORE.PdfScheduleWriter.TYPE_DEFAULT_DOCUMENT, this.ScheduleData);
+                PDF_CORE.PdfScheduleWriter.CreatePdf(dialogSave.FileName, PDF_CORE.PdfScheduleWriter.TYPE_DEFAULT_DOCUMENT, this.ScheduleData);
 
                 Cursor.Current = Cursors.Default;
 
-                Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_pdf_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
+                Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_pdf_at + " " + Path.GetDirectoryName(dialogSave.FileName), ToastDuration.Medium);
             }
         }
 
@@ -2560,30 +2555,29 @@ namespace LAYER_PRESENTATION
 
         private void btn_appHelp_Click(object sender, EventArgs e)
         {
-            var helpWindow = new Help_View();
-            helpWindow.Show();
+            new Help_View().Show();
         }
 
         private void GenerateExcel()
         {
-            SaveFileDialog printDialog = new SaveFileDialog()
+            SaveFileDialog dialogSave = new SaveFileDialog()
             {
                 Title = Properties.Resources.str_save_excel_as,
                 FileName = label_scheduleTitle.Text,
                 Filter = Properties.Resources.str_excel_file + " (*.xlsx)| *.xlsx"
             };
 
-            if (printDialog.ShowDialog() == DialogResult.OK)
+            if (dialogSave.ShowDialog() == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor;
 
                 InitTableData();
 
-                var creationResult = PDF_CORE.ExcelScheduleWriter.createExcel(printDialog.FileName, this.ScheduleData);
+                var creationResult = PDF_CORE.ExcelScheduleWriter.createExcel(dialogSave.FileName, this.ScheduleData);
 
                 if (creationResult == FileIOResults.SuccesfullIO)
                 {
-                    Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
+                    Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(dialogSave.FileName), ToastDuration.Medium);
                 }
                 else
                 {
@@ -2593,9 +2587,9 @@ namespace LAYER_PRESENTATION
 
                     if (errorOccurrenceResult == DialogResult.Yes)
                     {
-                        if (PDF_CORE.ExcelScheduleWriter.createExcel(Util.GetAvailableFileName(printDialog.FileName), this.ScheduleData) == FileIOResults.SuccesfullIO)
+                        if (PDF_CORE.ExcelScheduleWriter.createExcel(Util.GetAvailableFileName(dialogSave.FileName), this.ScheduleData) == FileIOResults.SuccesfullIO)
                         {
-                            Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
+                            Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_excel_at + " " + Path.GetDirectoryName(dialogSave.FileName), ToastDuration.Medium);
                         }
                         else MessageBox.Show(this, Properties.Resources.str_file_not_saved_error_msg, Properties.Resources.str_error_again, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -2607,14 +2601,14 @@ namespace LAYER_PRESENTATION
 
         private void GenerateCSVFile()
         {
-            SaveFileDialog printDialog = new SaveFileDialog()
+            SaveFileDialog dialogSave = new SaveFileDialog()
             {
                 Title = Properties.Resources.str_save_csv_as,
                 FileName = label_scheduleTitle.Text,
                 Filter = Properties.Resources.str_csv_file + " (*.csv)| *.csv"
             };
 
-            if (printDialog.ShowDialog() == DialogResult.OK)
+            if (dialogSave.ShowDialog() == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor;
 
@@ -2649,7 +2643,7 @@ namespace LAYER_PRESENTATION
                         // Grade labels store a group index, which is written as the group's name.
                         // Special row labels have no int Tag, so their text is kept.
                         if (control != null)
-                            if (k == 1 && control.Tag is int groupIndex)
+                            if (k == COLUMN_GRADES_HEADERS && control.Tag is int groupIndex)
                                 labelText = list_subjectBlocks.GetGroupHeader(groupIndex).Text;
 
                         builder.Append($"{labelText}, ");
@@ -2658,8 +2652,8 @@ namespace LAYER_PRESENTATION
                     stringBuilderCSV.AppendLine(builder.ToString());
                 }
 
-                File.WriteAllText(printDialog.FileName, stringBuilderCSV.ToString());
-                Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_csv_at + " " + Path.GetDirectoryName(printDialog.FileName), ToastDuration.Medium);
+                File.WriteAllText(dialogSave.FileName, stringBuilderCSV.ToString());
+                Toast.MakeToast(this, Properties.Resources.str_schedule_exported_succesfully, label_scheduleTitle.Text + " " + Properties.Resources.str_saved_csv_at + " " + Path.GetDirectoryName(dialogSave.FileName), ToastDuration.Medium);
             }
 
             Cursor.Current = Cursors.Default;
@@ -2840,7 +2834,7 @@ namespace LAYER_PRESENTATION
             this.btn_Minimize.Name = "btn_Minimize";
             this.btn_Minimize.TabStop = false;
             this.toolTip.SetToolTip(this.btn_Minimize, resources.GetString("btn_Minimize.ToolTip"));
-            this.btn_Minimize.Click += new EventHandler(this.pictureBox_Minimize_Click);
+            this.btn_Minimize.Click += new EventHandler(this.btn_Minimize_Click);
             // 
             // btn_MaxNormal
             // 
@@ -2851,7 +2845,7 @@ namespace LAYER_PRESENTATION
             this.btn_MaxNormal.Name = "btn_MaxNormal";
             this.btn_MaxNormal.TabStop = false;
             this.toolTip.SetToolTip(this.btn_MaxNormal, resources.GetString("btn_MaxNormal.ToolTip"));
-            this.btn_MaxNormal.Click += new EventHandler(this.pictureBox_MaxNormal_Click);
+            this.btn_MaxNormal.Click += new EventHandler(this.btn_MaxNormal_Click);
             // 
             // btn_Close
             // 
@@ -2862,7 +2856,7 @@ namespace LAYER_PRESENTATION
             this.btn_Close.Name = "btn_Close";
             this.btn_Close.TabStop = false;
             this.toolTip.SetToolTip(this.btn_Close, resources.GetString("btn_Close.ToolTip"));
-            this.btn_Close.Click += new EventHandler(this.pictureBox_Close_Click);
+            this.btn_Close.Click += new EventHandler(this.btn_Close_Click);
             // 
             // label_FormName
             // 

@@ -40,7 +40,7 @@ namespace LAYER_PRESENTATION
             this.check_Sunday = new System.Windows.Forms.CheckBox();
             this.check_FunMode = new System.Windows.Forms.CheckBox();
             this.check_EnhancedGraphics = new System.Windows.Forms.CheckBox();
-            this.check_CascadingWeather = new System.Windows.Forms.CheckBox();
+            this.check_AutoAdjustTimeblocks = new System.Windows.Forms.CheckBox();
             this.check_GroupSingleExpand = new System.Windows.Forms.CheckBox();
             this.check_WhenStartingScredule = new System.Windows.Forms.CheckBox();
             this.btn_Save = new System.Windows.Forms.Button();
@@ -118,7 +118,7 @@ namespace LAYER_PRESENTATION
             this.panel_FormContent.Controls.Add(this.check_Sunday);
             this.panel_FormContent.Controls.Add(this.check_FunMode);
             this.panel_FormContent.Controls.Add(this.check_EnhancedGraphics);
-            this.panel_FormContent.Controls.Add(this.check_CascadingWeather);
+            this.panel_FormContent.Controls.Add(this.check_AutoAdjustTimeblocks);
             this.panel_FormContent.Controls.Add(this.check_GroupSingleExpand);
             this.panel_FormContent.Controls.Add(this.check_WhenStartingScredule);
             this.panel_FormContent.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -319,14 +319,14 @@ namespace LAYER_PRESENTATION
             this.check_EnhancedGraphics.Text = "Enhanced graphics";
             this.check_EnhancedGraphics.UseVisualStyleBackColor = true;
             // 
-            // check_CascadingWeather
+            // check_AutoAdjustTimeblocks
             // 
-            this.check_CascadingWeather.Location = new System.Drawing.Point(15, 308);
-            this.check_CascadingWeather.Name = "check_CascadingWeather";
-            this.check_CascadingWeather.Size = new System.Drawing.Size(425, 20);
-            this.check_CascadingWeather.TabIndex = 20;
-            this.check_CascadingWeather.Text = "Move the following time blocks when one changes";
-            this.check_CascadingWeather.UseVisualStyleBackColor = true;
+            this.check_AutoAdjustTimeblocks.Location = new System.Drawing.Point(15, 308);
+            this.check_AutoAdjustTimeblocks.Name = "check_AutoAdjustTimeblocks";
+            this.check_AutoAdjustTimeblocks.Size = new System.Drawing.Size(425, 20);
+            this.check_AutoAdjustTimeblocks.TabIndex = 20;
+            this.check_AutoAdjustTimeblocks.Text = "Move the following time blocks when one changes";
+            this.check_AutoAdjustTimeblocks.UseVisualStyleBackColor = true;
             // 
             // check_GroupSingleExpand
             // 
@@ -425,7 +425,7 @@ namespace LAYER_PRESENTATION
         private System.Windows.Forms.CheckBox check_Sunday;
         private System.Windows.Forms.CheckBox check_FunMode;
         private System.Windows.Forms.CheckBox check_EnhancedGraphics;
-        private System.Windows.Forms.CheckBox check_CascadingWeather;
+        private System.Windows.Forms.CheckBox check_AutoAdjustTimeblocks;
         private System.Windows.Forms.CheckBox check_GroupSingleExpand;
         private System.Windows.Forms.CheckBox check_WhenStartingScredule;
         private System.Windows.Forms.Button btn_Save;

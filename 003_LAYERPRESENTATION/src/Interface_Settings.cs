@@ -20,7 +20,7 @@ namespace LAYER_PRESENTATION
         public const string NewScheduleOpenin = "NewScheduleOpenin";
         public const string TimeFormat = "TimeFormat";
         public const string EnhancedGraphics = "EnhancedGraphics";
-        public const string CascadingWeather = "CascadingWeather";
+        public const string AutoAdjustTimeblocks = "CascadingWeather";
         public const string GroupSingleExpand = "GroupSingleExpand";
         public const string WhenStartingScredule = "WhenStartingScredule";
         public const string DayAvailable = "DayAvailable";
@@ -62,7 +62,7 @@ namespace LAYER_PRESENTATION
 
             check_FunMode.Checked = config.GetConfigCastedValueByKey<int>(FunMode) == 1;
             check_EnhancedGraphics.Checked = config.GetConfigCastedValueByKey<int>(EnhancedGraphics) == 1;
-            check_CascadingWeather.Checked = config.GetConfigCastedValueByKey<int>(CascadingWeather) == 1;
+            check_AutoAdjustTimeblocks.Checked = config.GetConfigCastedValueByKey<int>(AutoAdjustTimeblocks) == 1;
             check_GroupSingleExpand.Checked = config.GetConfigCastedValueByKey<int>(GroupSingleExpand) == 1;
             check_WhenStartingScredule.Checked = config.GetConfigCastedValueByKey<int>(WhenStartingScredule) == 1;
         }
@@ -97,7 +97,7 @@ namespace LAYER_PRESENTATION
                 { DayAvailable, string.Join(",", days) },
                 { FunMode, Flag(check_FunMode) },
                 { EnhancedGraphics, Flag(check_EnhancedGraphics) },
-                { CascadingWeather, Flag(check_CascadingWeather) },
+                { AutoAdjustTimeblocks, Flag(check_AutoAdjustTimeblocks) },
                 { GroupSingleExpand, Flag(check_GroupSingleExpand) },
                 { WhenStartingScredule, Flag(check_WhenStartingScredule) },
             };

@@ -16,12 +16,13 @@ namespace LAYER_PRESENTATION
     {
         /// <summary>
         /// The form starts out not maximized, so the Load handler always fills the working area
-        /// first. lx, ly, sw and sh keep the earlier bounds for the next restore.
+        /// first. restoreX, restoreY, restoreWidth and restoreHeight keep the earlier bounds for the
+        /// next restore.
         /// </summary>
         private bool maximized = false;
         private List<RecentDoc> ListFiles;
-        private int lx, ly;
-        private int sw, sh;
+        private int restoreX, restoreY;
+        private int restoreWidth, restoreHeight;
 
         [DllImport("user32.DLL", EntryPoint = "ReleaseCapture")]
         private extern static void ReleaseCapture();
@@ -35,7 +36,7 @@ namespace LAYER_PRESENTATION
 
             // The culture must be set before InitializeComponent, because ApplyResources reads
             // localized text under CurrentUICulture. Any value other than 1 gives Spanish.
-            if (language == 1)
+            if (language == (int)Language.English)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
             }
@@ -61,13 +62,13 @@ namespace LAYER_PRESENTATION
         private void btn_grades_Click(object sender, EventArgs e)
         {
             // ShowDialog blocks, so the button keeps the highlight color until the dialog closes.
-            SetOtherColor(btn_grades);
+            SetHighlightColor(btn_grades);
             add_grade newview = new add_grade();
             newview.ShowDialog();
             SetNormalColor(btn_grades);
         }
 
-        private void SetOtherColor(Button boton)
+        private void SetHighlightColor(Button boton)
         {
             boton.BackColor = Color.FromArgb(0, 122, 204);
 
@@ -81,7 +82,7 @@ namespace LAYER_PRESENTATION
 
         private void btn_subjects_Click(object sender, EventArgs e)
         {
-            SetOtherColor(btn_subjects);
+            SetHighlightColor(btn_subjects);
             add_subject newview = new add_subject();
             newview.ShowDialog();
             SetNormalColor(btn_subjects);
@@ -113,7 +114,7 @@ namespace LAYER_PRESENTATION
 
         private void btn_settings_Click(object sender, EventArgs e)
         {
-            SetOtherColor(btn_settings);
+            SetHighlightColor(btn_settings);
             Interface_Settings newview = new Interface_Settings();
             newview.ShowDialog();
             SetNormalColor(btn_settings);
@@ -159,18 +160,18 @@ namespace LAYER_PRESENTATION
             if (!this.maximized)
             {
 
-                lx = this.Location.X;
-                ly = this.Location.Y;
-                sw = this.Size.Width;
-                sh = this.Size.Height;
+                restoreX = this.Location.X;
+                restoreY = this.Location.Y;
+                restoreWidth = this.Size.Width;
+                restoreHeight = this.Size.Height;
                 this.Size = Screen.PrimaryScreen.WorkingArea.Size;
                 this.Location = Screen.PrimaryScreen.WorkingArea.Location;
                 this.maximized = true;
             }
             else
             {
-                this.Size = new Size(sw, sh);
-                this.Location = new Point(lx, ly);
+                this.Size = new Size(restoreWidth, restoreHeight);
+                this.Location = new Point(restoreX, restoreY);
                 this.maximized = false;
             }
         }
@@ -179,10 +180,10 @@ namespace LAYER_PRESENTATION
         {
             if (!this.maximized)
             {
-                lx = this.Location.X;
-                ly = this.Location.Y;
-                sw = this.Size.Width;
-                sh = this.Size.Height;
+                restoreX = this.Location.X;
+                restoreY = this.Location.Y;
+                restoreWidth = this.Size.Width;
+                restoreHeight = this.Size.Height;
                 // WorkingArea leaves the taskbar uncovered. The primary screen is used even when
                 // the window sits on another monitor.
                 this.Size = Screen.PrimaryScreen.WorkingArea.Size;
@@ -191,8 +192,8 @@ namespace LAYER_PRESENTATION
             }
             else
             {
-                this.Size = new Size(sw, sh);
-                this.Location = new Point(lx, ly);
+                this.Size = new Size(restoreWidth, restoreHeight);
+                this.Location = new Point(restoreX, restoreY);
                 this.maximized = false;
             }
         }
@@ -201,19 +202,18 @@ namespace LAYER_PRESENTATION
         /// A path that is already stored only has its moment updated. A new path is stored under
         /// its file name.
         /// </summary>
-        public static void AddRecentFiles(string path_validate)
+        public static void AddRecentFiles(string path)
         {
-            RecentDocsMethods _recentDocRopository = new RecentDocsMethods();
-            string path = path_validate;
-            if (_recentDocRopository.PathExist(path))
+            RecentDocsMethods recentDocRepository = new RecentDocsMethods();
+            if (recentDocRepository.PathExist(path))
             {
-                int id = Convert.ToInt32(_recentDocRopository.GetDocByPath(path).Id);
-                _recentDocRopository.UpdateMoment(id);
+                int id = recentDocRepository.GetDocByPath(path).Id;
+                recentDocRepository.UpdateMoment(id);
             }
             else
             {
                 string name = GetNameByPath(path);
-                _recentDocRopository.AddDoc(name, path);
+                recentDocRepository.AddDoc(name, path);
             }
         }
 
@@ -231,8 +231,8 @@ namespace LAYER_PRESENTATION
             {
                 MessageBox.Show(Properties.Resources.str_file_not_found_msg);
                 // An entry whose file no longer exists is removed from the recent list.
-                RecentDoc _lastRecentDoc = new RecentDocsMethods().GetDocByPath(path);
-                new RecentDocsMethods().DeleteDoc(_lastRecentDoc.Id);
+                RecentDoc missingDoc = new RecentDocsMethods().GetDocByPath(path);
+                new RecentDocsMethods().DeleteDoc(missingDoc.Id);
                 GetRecentFiles();
             }
             else
@@ -240,13 +240,11 @@ namespace LAYER_PRESENTATION
                 if (exists == true)
                 {
                     FormScheduleEditor scheduleEditor = new FormScheduleEditor(null);
-                    
-                    var fileNameToOpen = path;
 
                     try
                     {
-                        AddRecentFiles(fileNameToOpen);
-                        scheduleEditor.ScheduleData = ScheduleDocument.Load(fileNameToOpen);
+                        AddRecentFiles(path);
+                        scheduleEditor.ScheduleData = ScheduleDocument.Load(path);
                         GetRecentFiles();
                         scheduleEditor.Show();
                     }
@@ -267,7 +265,7 @@ namespace LAYER_PRESENTATION
 
         private void btn_help_Click(object sender, EventArgs e)
         {
-            SetOtherColor(btn_help);
+            SetHighlightColor(btn_help);
             Help_View newview = new Help_View();
             newview.ShowDialog();
             SetNormalColor(btn_help);
@@ -286,7 +284,7 @@ namespace LAYER_PRESENTATION
 
         private void btn_about_Click(object sender, EventArgs e)
         {
-            SetOtherColor(btn_about);
+            SetHighlightColor(btn_about);
             About_Interface newview = new About_Interface();
             newview.ShowDialog();
             SetNormalColor(btn_about);
@@ -297,9 +295,7 @@ namespace LAYER_PRESENTATION
         /// </summary>
         public static string GetNameByPath(string path)
         {
-            FileInfo archivo = new FileInfo(path);
-            string name = archivo.Name;
-            return name;
+            return new FileInfo(path).Name;
         }
 
         internal void GetRecentFiles()
@@ -307,16 +303,16 @@ namespace LAYER_PRESENTATION
             RecentDocsMethods _recentDocRepository = new RecentDocsMethods();
             ListFiles = _recentDocRepository.GetDocsListOrderedByTime();
 
-            int countPerCategory = ListFiles.Count();
+            int fileCount = ListFiles.Count();
 
-            if (countPerCategory > 0)
+            if (fileCount > 0)
             {
                 // The rows are rebuilt from scratch, so their order follows
                 // GetDocsListOrderedByTime. With no entries, the grid is only hidden.
                 dtg_recent_files.Rows.Clear();
                 dtg_recent_files.Visible = true;
 
-                for (int i = 0; i < countPerCategory; i++)
+                for (int i = 0; i < fileCount; i++)
                 {
                     dtg_recent_files.Rows.Add();
                     // For C:\docs\plan.x, the name column shows plan and the path column shows

@@ -28,8 +28,8 @@ namespace LAYER_PRESENTATION
 				double dir = (Math.PI * Direction) / 180;
 				// Each axis step is rounded, so a slow speed at a shallow angle can round to zero
 				// movement on one axis.
-				X += (int)Math.Round((double)Speed * Math.Cos(dir));
-				Y += (int)Math.Round((double)Speed * Math.Sin(dir));
+				X += (int)Math.Round(Speed * Math.Cos(dir));
+				Y += (int)Math.Round(Speed * Math.Sin(dir));
 
 				// A particle lives Lifetime + 1 updates: it counts down to 0, then is disabled on
 				// the next update.
@@ -45,13 +45,13 @@ namespace LAYER_PRESENTATION
 			if (Enabled)
 			{
 				// Goes from 1 to 0 over the lifetime; with Lifetime 0 this divides zero by zero.
-				float fraction = (float)RemainingLifeTime / (float)Lifetime;
+				float fraction = (float)RemainingLifeTime / Lifetime;
 				int newAlpha = (int)Math.Round(255f * fraction);
 				// Color moves from start to end as alpha and size fall, e.g. fraction 0.25 gives
 				// alpha 64 and lerp point 0.75.
 				float newLerpPoint = 1f - fraction;
 				Color colour = Color.FromArgb(newAlpha, Lerp(StartColor, EndColor, newLerpPoint));
-				Width = (int)Math.Round((double)(InitialWidth * fraction));
+				Width = (int)Math.Round(InitialWidth * fraction);
 				using (Brush brush = new SolidBrush(colour))
 				{
 					graphics.TranslateTransform(X, Y);
@@ -67,17 +67,17 @@ namespace LAYER_PRESENTATION
 
 		static float Lerp(float start, float end, float amount)
 		{
-			float diference = end - start;
-			float adjusted = diference * amount;
+			float difference = end - start;
+			float adjusted = difference * amount;
 			return start + adjusted;
 		}
 		static Color Lerp(Color colour, Color to, float amount)
 		{
 			// start colours as lerp-able floats
-			float sr = (float)colour.R, sg = (float)colour.G, sb = (float)colour.B;
+			float sr = colour.R, sg = colour.G, sb = colour.B;
 
 			// end colours as lerp-able floats
-			float er = (float)to.R, eg = (float)to.G, eb = (float)to.B;
+			float er = to.R, eg = to.G, eb = to.B;
 
 			// lerp the colours to get the difference
 			byte r = (byte)Lerp(sr, er, amount),
@@ -85,7 +85,7 @@ namespace LAYER_PRESENTATION
 				b = (byte)Lerp(sb, eb, amount);
 
 			// return the new colour
-			return Color.FromArgb((int)r, (int)g, (int)b);
+			return Color.FromArgb(r, g, b);
 		}
 	}
 }

@@ -12,19 +12,19 @@ namespace LAYER_PRESENTATION
 		public Range ParticlesSize { get; set; }
 		public Range ParticlesSpeed { get; set; }
 		public Range ParticlesLifetime { get; set; }
-		public System.Drawing.Rectangle EmissionPoint { get; set; }
+		public System.Drawing.Rectangle EmissionArea { get; set; }
 		public enum EmitDirections { Left, Up, Right, Down}
 		public EmitDirections EmitDirection { get; set; }
 		public bool Enabled { get; set; } = true;
 		public System.Drawing.Color ParticlesStartColor { get; set; } = System.Drawing.Color.Orange;
 		public System.Drawing.Color ParticlesEndColor { get; set; } = System.Drawing.Color.MediumPurple;
-		public bool EndlessEmiting { get; set; } = true; 
+		public bool EndlessEmitting { get; set; } = true; 
 
-		public ParticleSystem(System.Drawing.Rectangle emissionPoint, EmitDirections emitDirection,
+		public ParticleSystem(System.Drawing.Rectangle emissionArea, EmitDirections emitDirection,
 			int particlePoolSize, Range particlesSize, Range particlesSpeed, Range particlesLifetime,
 			System.Drawing.Color particlesStartColor, System.Drawing.Color particlesEndColor)
 		{
-			this.EmissionPoint = emissionPoint;
+			this.EmissionArea = emissionArea;
 			this.EmitDirection = emitDirection;
 			this.ParticlePool = new Particle[particlePoolSize];
 			this.ParticlesSize = particlesSize;
@@ -52,8 +52,8 @@ namespace LAYER_PRESENTATION
 			// Random.Next excludes its upper bound, hence the +1 to make each range inclusive.
 			particle.InitialWidth = rand.Next(ParticlesSize.MinValue, ParticlesSize.MaxValue + 1);
 			particle.Width = particle.InitialWidth;
-			particle.X = rand.Next(EmissionPoint.Left, EmissionPoint.Right + 1); 
-			particle.Y = rand.Next(EmissionPoint.Top, EmissionPoint.Bottom + 1); 
+			particle.X = rand.Next(EmissionArea.Left, EmissionArea.Right + 1); 
+			particle.Y = rand.Next(EmissionArea.Top, EmissionArea.Bottom + 1); 
 			particle.Speed = rand.Next(ParticlesSpeed.MinValue, ParticlesSpeed.MaxValue + 1); 
 			particle.StartColor = ParticlesStartColor;
 			particle.EndColor = ParticlesEndColor;
@@ -76,7 +76,7 @@ namespace LAYER_PRESENTATION
 		public void UpdateAndRender(System.Drawing.Graphics graphics)
 		{
 			// Outlines the emission area in red on every frame.
-			graphics.DrawRectangle(System.Drawing.Pens.Red, EmissionPoint);
+			graphics.DrawRectangle(System.Drawing.Pens.Red, EmissionArea);
 			for (int i = 0; i < ParticlePool.Length; i++)
 			{
 				if (ParticlePool[i].Enabled)
@@ -84,7 +84,7 @@ namespace LAYER_PRESENTATION
 					ParticlePool[i].Update();
 					ParticlePool[i].Render(graphics);
 				}
-				else if(EndlessEmiting && Enabled)
+				else if(EndlessEmitting && Enabled)
 				{
 					InstantiateParticle(ParticlePool[i], (int)((i + 1) * DateTimeOffset.Now.ToUnixTimeMilliseconds()));
 				}

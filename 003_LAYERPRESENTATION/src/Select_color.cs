@@ -12,7 +12,7 @@ namespace LAYER_PRESENTATION
 
         private static int TAG_COLOR_AVAILABLE = 1;
 
-        public Color c;
+        public Color SelectedColor;
 
         public string colors = "";
 
@@ -59,16 +59,16 @@ namespace LAYER_PRESENTATION
 
         private void colorPanel_DoubleClick(object sender, MouseEventArgs e)
         {
-            var Panel = sender as PictureBox;
+            var swatch = sender as PictureBox;
             // Every swatch wired to this handler must sit in flowPanel_colorsContainer so Load has
             // given it an int Tag; the unboxing cast needs it.
-            var tag = (int)Panel.Tag;
+            var tag = (int)swatch.Tag;
 
             if (tag == TAG_COLOR_AVAILABLE)
             {
-                // The caller reads c after the form closes; it stays Color.Empty if the window
+                // The caller reads SelectedColor after the form closes; it stays Color.Empty if the window
                 // closes any other way.
-                this.c = Panel.BackColor;
+                this.SelectedColor = swatch.BackColor;
                 Close();
             } else
             {

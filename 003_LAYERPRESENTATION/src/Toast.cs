@@ -13,7 +13,7 @@ namespace LAYER_PRESENTATION
         /// <summary>
         /// make a toast message
         /// </summary>
-        /// <param name="host"> Winfor host</param>
+        /// <param name="host"> Host form</param>
         /// <param name="title"> Title of toast</param>
         /// <param name="message">Main Message</param>
         /// <param name="duration"> on screen duration mood for toast </param>
@@ -38,7 +38,7 @@ namespace LAYER_PRESENTATION
 
             if (!string.IsNullOrEmpty(title))
             {
-                Label lb = new Label
+                Label titleLabel = new Label
                 {
                     Text = title,
                     Font = new Font(FontFamily.GenericSansSerif, 12, FontStyle.Bold),
@@ -48,12 +48,12 @@ namespace LAYER_PRESENTATION
                     Margin = new Padding(1),
                     AutoEllipsis = true
                 };
-                form_toast.Controls.Add(lb);
+                form_toast.Controls.Add(titleLabel);
 
             }
             if (!string.IsNullOrEmpty(message))
             {
-                Label lb2 = new Label
+                Label messageLabel = new Label
                 {
                     Text = message,
                     Font = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular),
@@ -63,20 +63,20 @@ namespace LAYER_PRESENTATION
                     Margin = new Padding(1),
                     AutoEllipsis = true
                 };
-                form_toast.Controls.Add(lb2);
+                form_toast.Controls.Add(messageLabel);
 
             }
 
-            Panel pnl = new Panel
+            Panel accentBar = new Panel
             {
                 Size = new System.Drawing.Size(5, 100),
                 Dock = DockStyle.Left,
                 BackColor = SystemColors.Highlight
             };
-            form_toast.Controls.Add(pnl);
+            form_toast.Controls.Add(accentBar);
             // Sent to the back, as docking runs from the back, so the bar claims the left edge before
             // the labels dock.
-            pnl.SendToBack();
+            accentBar.SendToBack();
 
             form_toast.Show();
 
@@ -94,13 +94,13 @@ namespace LAYER_PRESENTATION
             float opacityFadeInChangeSpeed = (float)100 / (toastFadeInDuration / animationFPS);
             // 20 / 6 = 2 pixels per tick, so the toast rises about 12 of the 20 pixels it was
             // pushed down, not the full amount.
-            int locationChangeSpped = locationChangeAmount / (toastFadeInDuration / animationFPS);
+            int locationChangeSpeed = locationChangeAmount / (toastFadeInDuration / animationFPS);
             // Starts 20 pixels lower so the fade-in ticks can slide it upward.
             form_toast.Top += locationChangeAmount;
             fadeInTimer.Tick += (ts, te) =>
             {
                 form_toast.Opacity += opacityFadeInChangeSpeed / 100;
-                form_toast.Top -= locationChangeSpped;
+                form_toast.Top -= locationChangeSpeed;
                 // Opacity is limited to 1, so this check also ends the fade-in when the last step
                 // overshoots.
                 if (form_toast.Opacity >= 1)

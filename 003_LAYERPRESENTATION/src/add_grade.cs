@@ -67,10 +67,10 @@ namespace LAYER_PRESENTATION
             using (var dialog = new Select_color())
             {
                 dialog.ShowDialog(this);
-                // c stays Color.Empty when the window is closed without a choice: keep the earlier colour.
-                if (!dialog.c.IsEmpty)
+                // SelectedColor stays Color.Empty when the window is closed without a choice: keep the earlier colour.
+                if (!dialog.SelectedColor.IsEmpty)
                 {
-                    SetChosenColor(dialog.c);
+                    SetChosenColor(dialog.SelectedColor);
                 }
             }
         }
