@@ -48,9 +48,6 @@ namespace LAYER_BUSISNESS
         public PeriodSet GetPeriodById(int id)
         {
             PeriodSet temp = context.PeriodSet.Find(id);
-            if (temp == null)
-                return null;
-
             return temp;
         }
 

@@ -66,8 +66,8 @@ namespace LAYER_PRESENTATION
 
             if (tag == TAG_COLOR_AVAILABLE)
             {
-                // The caller reads SelectedColor after the form closes; it stays Color.Empty if the window
-                // closes any other way.
+                // The caller reads SelectedColor after the form closes; it stays Color.Empty if the
+                // window closes any other way.
                 this.SelectedColor = swatch.BackColor;
                 Close();
             } else
